@@ -131,6 +131,12 @@ namespace UnityEngine
 
         public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
 
+        // By the name of the component's class.
+        public Component GetComponent(string type)
+        {
+            return components.Find(c => !c.destroyed && c.GetType().Name == type);
+        }
+
         // Calls the named method on every component of this object that has one.
         public void SendMessage(string methodName, object value = null)
         {
