@@ -149,12 +149,17 @@ namespace UnityEngine
             }
         }
 
+        // As in the engine, an exception thrown by a message is logged, and the frame goes on.
         internal static void Call(Component c, string message, object value = null)
         {
             MethodInfo method = c.GetType().GetMethod(message, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (method != null)
+            try
             {
-                method.Invoke(c, method.GetParameters().Length == 0 ? null : new[] { value });
+                method?.Invoke(c, method.GetParameters().Length == 0 ? null : new[] { value });
+            }
+            catch (TargetInvocationException e)
+            {
+                Console.Error.WriteLine("{0} in {1}.{2}: {3}", e.InnerException.GetType().Name, c.GetType().Name, message, e.InnerException.Message);
             }
         }
     }
