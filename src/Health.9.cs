@@ -446,4 +446,496 @@ public partial class Health : uScriptLogic
    {
       Relay_OffOut_92();
    }
+   void uScriptAct_Toggle_ToggleOut_92(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_92();
+   }
+   void uScriptAct_Toggle_OnOut_97(object o, System.EventArgs e)
+   {
+      Relay_OnOut_97();
+   }
+   void uScriptAct_Toggle_OffOut_97(object o, System.EventArgs e)
+   {
+      Relay_OffOut_97();
+   }
+   void uScriptAct_Toggle_ToggleOut_97(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_97();
+   }
+   void uScriptAct_Toggle_OnOut_99(object o, System.EventArgs e)
+   {
+      Relay_OnOut_99();
+   }
+   void uScriptAct_Toggle_OffOut_99(object o, System.EventArgs e)
+   {
+      Relay_OffOut_99();
+   }
+   void uScriptAct_Toggle_ToggleOut_99(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_99();
+   }
+   void uScriptAct_Toggle_OnOut_103(object o, System.EventArgs e)
+   {
+      Relay_OnOut_103();
+   }
+   void uScriptAct_Toggle_OffOut_103(object o, System.EventArgs e)
+   {
+      Relay_OffOut_103();
+   }
+   void uScriptAct_Toggle_ToggleOut_103(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_103();
+   }
+   void uScriptAct_Toggle_OnOut_105(object o, System.EventArgs e)
+   {
+      Relay_OnOut_105();
+   }
+   void uScriptAct_Toggle_OffOut_105(object o, System.EventArgs e)
+   {
+      Relay_OffOut_105();
+   }
+   void uScriptAct_Toggle_ToggleOut_105(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_105();
+   }
+   void uScriptAct_PlayAnimation_Finished_107(object o, System.EventArgs e)
+   {
+      Relay_Finished_107();
+   }
+   void uScriptAct_Toggle_OnOut_117(object o, System.EventArgs e)
+   {
+      Relay_OnOut_117();
+   }
+   void uScriptAct_Toggle_OffOut_117(object o, System.EventArgs e)
+   {
+      Relay_OffOut_117();
+   }
+   void uScriptAct_Toggle_ToggleOut_117(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_117();
+   }
+   void uScriptAct_MoveToLocation_Finished_119(object o, System.EventArgs e)
+   {
+      Relay_Finished_119();
+   }
+   void uScriptAct_MoveToLocation_Finished_122(object o, System.EventArgs e)
+   {
+      Relay_Finished_122();
+   }
+   void uScriptAct_MoveToLocation_Finished_127(object o, System.EventArgs e)
+   {
+      Relay_Finished_127();
+   }
+   void uScriptAct_MoveToLocation_Finished_128(object o, System.EventArgs e)
+   {
+      Relay_Finished_128();
+   }
+   void uScriptAct_Toggle_OnOut_137(object o, System.EventArgs e)
+   {
+      Relay_OnOut_137();
+   }
+   void uScriptAct_Toggle_OffOut_137(object o, System.EventArgs e)
+   {
+      Relay_OffOut_137();
+   }
+   void uScriptAct_Toggle_ToggleOut_137(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_137();
+   }
+   void uScriptAct_Toggle_OnOut_147(object o, System.EventArgs e)
+   {
+      Relay_OnOut_147();
+   }
+   void uScriptAct_Toggle_OffOut_147(object o, System.EventArgs e)
+   {
+      Relay_OffOut_147();
+   }
+   void uScriptAct_Toggle_ToggleOut_147(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_147();
+   }
+   void uScriptAct_Toggle_OnOut_148(object o, System.EventArgs e)
+   {
+      Relay_OnOut_148();
+   }
+   void uScriptAct_Toggle_OffOut_148(object o, System.EventArgs e)
+   {
+      Relay_OffOut_148();
+   }
+   void uScriptAct_Toggle_ToggleOut_148(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_148();
+   }
+   void uScriptAct_Toggle_OnOut_151(object o, System.EventArgs e)
+   {
+      Relay_OnOut_151();
+   }
+   void uScriptAct_Toggle_OffOut_151(object o, System.EventArgs e)
+   {
+      Relay_OffOut_151();
+   }
+   void uScriptAct_Toggle_ToggleOut_151(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_151();
+   }
+   void uScriptAct_Toggle_OnOut_158(object o, System.EventArgs e)
+   {
+      Relay_OnOut_158();
+   }
+   void uScriptAct_Toggle_OffOut_158(object o, System.EventArgs e)
+   {
+      Relay_OffOut_158();
+   }
+   void uScriptAct_Toggle_ToggleOut_158(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_158();
+   }
+   void uScriptAct_PlaySound_Finished_161(object o, System.EventArgs e)
+   {
+      Relay_Finished_161();
+   }
+   void uScriptAct_MoveToLocation_Finished_165(object o, System.EventArgs e)
+   {
+      Relay_Finished_165();
+   }
+   void uScriptAct_MoveToLocation_Finished_167(object o, System.EventArgs e)
+   {
+      Relay_Finished_167();
+   }
+   void uScriptAct_Toggle_OnOut_169(object o, System.EventArgs e)
+   {
+      Relay_OnOut_169();
+   }
+   void uScriptAct_Toggle_OffOut_169(object o, System.EventArgs e)
+   {
+      Relay_OffOut_169();
+   }
+   void uScriptAct_Toggle_ToggleOut_169(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_169();
+   }
+   void uScriptAct_Toggle_OnOut_171(object o, System.EventArgs e)
+   {
+      Relay_OnOut_171();
+   }
+   void uScriptAct_Toggle_OffOut_171(object o, System.EventArgs e)
+   {
+      Relay_OffOut_171();
+   }
+   void uScriptAct_Toggle_ToggleOut_171(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_171();
+   }
+   void uScriptAct_Toggle_OnOut_172(object o, System.EventArgs e)
+   {
+      Relay_OnOut_172();
+   }
+   void uScriptAct_Toggle_OffOut_172(object o, System.EventArgs e)
+   {
+      Relay_OffOut_172();
+   }
+   void uScriptAct_Toggle_ToggleOut_172(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_172();
+   }
+   void uScriptAct_Toggle_OnOut_176(object o, System.EventArgs e)
+   {
+      Relay_OnOut_176();
+   }
+   void uScriptAct_Toggle_OffOut_176(object o, System.EventArgs e)
+   {
+      Relay_OffOut_176();
+   }
+   void uScriptAct_Toggle_ToggleOut_176(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_176();
+   }
+   void uScriptAct_Toggle_OnOut_179(object o, System.EventArgs e)
+   {
+      Relay_OnOut_179();
+   }
+   void uScriptAct_Toggle_OffOut_179(object o, System.EventArgs e)
+   {
+      Relay_OffOut_179();
+   }
+   void uScriptAct_Toggle_ToggleOut_179(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_179();
+   }
+   void uScriptAct_Toggle_OnOut_181(object o, System.EventArgs e)
+   {
+      Relay_OnOut_181();
+   }
+   void uScriptAct_Toggle_OffOut_181(object o, System.EventArgs e)
+   {
+      Relay_OffOut_181();
+   }
+   void uScriptAct_Toggle_ToggleOut_181(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_181();
+   }
+   void uScriptAct_MoveToLocation_Finished_185(object o, System.EventArgs e)
+   {
+      Relay_Finished_185();
+   }
+   void uScriptAct_MoveToLocation_Finished_186(object o, System.EventArgs e)
+   {
+      Relay_Finished_186();
+   }
+   void uScriptAct_Toggle_OnOut_190(object o, System.EventArgs e)
+   {
+      Relay_OnOut_190();
+   }
+   void uScriptAct_Toggle_OffOut_190(object o, System.EventArgs e)
+   {
+      Relay_OffOut_190();
+   }
+   void uScriptAct_Toggle_ToggleOut_190(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_190();
+   }
+   void uScriptAct_Toggle_OnOut_192(object o, System.EventArgs e)
+   {
+      Relay_OnOut_192();
+   }
+   void uScriptAct_Toggle_OffOut_192(object o, System.EventArgs e)
+   {
+      Relay_OffOut_192();
+   }
+   void uScriptAct_Toggle_ToggleOut_192(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_192();
+   }
+   void uScriptAct_Toggle_OnOut_193(object o, System.EventArgs e)
+   {
+      Relay_OnOut_193();
+   }
+   void uScriptAct_Toggle_OffOut_193(object o, System.EventArgs e)
+   {
+      Relay_OffOut_193();
+   }
+   void uScriptAct_Toggle_ToggleOut_193(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_193();
+   }
+   void uScriptAct_MoveToLocation_Finished_200(object o, System.EventArgs e)
+   {
+      Relay_Finished_200();
+   }
+   void uScriptAct_MoveToLocation_Finished_203(object o, System.EventArgs e)
+   {
+      Relay_Finished_203();
+   }
+   void uScriptAct_Toggle_OnOut_204(object o, System.EventArgs e)
+   {
+      Relay_OnOut_204();
+   }
+   void uScriptAct_Toggle_OffOut_204(object o, System.EventArgs e)
+   {
+      Relay_OffOut_204();
+   }
+   void uScriptAct_Toggle_ToggleOut_204(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_204();
+   }
+   void uScriptAct_Toggle_OnOut_206(object o, System.EventArgs e)
+   {
+      Relay_OnOut_206();
+   }
+   void uScriptAct_Toggle_OffOut_206(object o, System.EventArgs e)
+   {
+      Relay_OffOut_206();
+   }
+   void uScriptAct_Toggle_ToggleOut_206(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_206();
+   }
+   void uScriptAct_Toggle_OnOut_207(object o, System.EventArgs e)
+   {
+      Relay_OnOut_207();
+   }
+   void uScriptAct_Toggle_OffOut_207(object o, System.EventArgs e)
+   {
+      Relay_OffOut_207();
+   }
+   void uScriptAct_Toggle_ToggleOut_207(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_207();
+   }
+   void uScriptAct_LoadLevel_Loaded_222(object o, System.EventArgs e)
+   {
+      Relay_Loaded_222();
+   }
+   void uScriptAct_Toggle_OnOut_225(object o, System.EventArgs e)
+   {
+      Relay_OnOut_225();
+   }
+   void uScriptAct_Toggle_OffOut_225(object o, System.EventArgs e)
+   {
+      Relay_OffOut_225();
+   }
+   void uScriptAct_Toggle_ToggleOut_225(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_225();
+   }
+   void uScriptAct_Toggle_OnOut_228(object o, System.EventArgs e)
+   {
+      Relay_OnOut_228();
+   }
+   void uScriptAct_Toggle_OffOut_228(object o, System.EventArgs e)
+   {
+      Relay_OffOut_228();
+   }
+   void uScriptAct_Toggle_ToggleOut_228(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_228();
+   }
+   void uScriptAct_Toggle_OnOut_229(object o, System.EventArgs e)
+   {
+      Relay_OnOut_229();
+   }
+   void uScriptAct_Toggle_OffOut_229(object o, System.EventArgs e)
+   {
+      Relay_OffOut_229();
+   }
+   void uScriptAct_Toggle_ToggleOut_229(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_229();
+   }
+   void uScriptAct_Toggle_OnOut_235(object o, System.EventArgs e)
+   {
+      Relay_OnOut_235();
+   }
+   void uScriptAct_Toggle_OffOut_235(object o, System.EventArgs e)
+   {
+      Relay_OffOut_235();
+   }
+   void uScriptAct_Toggle_ToggleOut_235(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_235();
+   }
+   void uScriptAct_Toggle_OnOut_237(object o, System.EventArgs e)
+   {
+      Relay_OnOut_237();
+   }
+   void uScriptAct_Toggle_OffOut_237(object o, System.EventArgs e)
+   {
+      Relay_OffOut_237();
+   }
+   void uScriptAct_Toggle_ToggleOut_237(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_237();
+   }
+   void uScriptAct_Toggle_OnOut_239(object o, System.EventArgs e)
+   {
+      Relay_OnOut_239();
+   }
+   void uScriptAct_Toggle_OffOut_239(object o, System.EventArgs e)
+   {
+      Relay_OffOut_239();
+   }
+   void uScriptAct_Toggle_ToggleOut_239(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_239();
+   }
+   void uScriptAct_MoveToLocation_Finished_248(object o, System.EventArgs e)
+   {
+      Relay_Finished_248();
+   }
+   void uScriptAct_MoveToLocation_Finished_249(object o, System.EventArgs e)
+   {
+      Relay_Finished_249();
+   }
+   void uScriptAct_PlayAnimation_Finished_250(object o, System.EventArgs e)
+   {
+      Relay_Finished_250();
+   }
+   void uScriptAct_PlaySound_Finished_252(object o, System.EventArgs e)
+   {
+      Relay_Finished_252();
+   }
+   void uScriptAct_LoadLevel_Loaded_254(object o, System.EventArgs e)
+   {
+      Relay_Loaded_254();
+   }
+   void uScriptAct_MoveToLocation_Finished_259(object o, System.EventArgs e)
+   {
+      Relay_Finished_259();
+   }
+   void uScriptAct_MoveToLocation_Finished_260(object o, System.EventArgs e)
+   {
+      Relay_Finished_260();
+   }
+   void uScriptAct_PlaySound_Finished_262(object o, System.EventArgs e)
+   {
+      Relay_Finished_262();
+   }
+   void uScriptAct_Toggle_OnOut_264(object o, System.EventArgs e)
+   {
+      Relay_OnOut_264();
+   }
+   void uScriptAct_Toggle_OffOut_264(object o, System.EventArgs e)
+   {
+      Relay_OffOut_264();
+   }
+   void uScriptAct_Toggle_ToggleOut_264(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_264();
+   }
+   void uScriptAct_Toggle_OnOut_267(object o, System.EventArgs e)
+   {
+      Relay_OnOut_267();
+   }
+   void uScriptAct_Toggle_OffOut_267(object o, System.EventArgs e)
+   {
+      Relay_OffOut_267();
+   }
+   void uScriptAct_Toggle_ToggleOut_267(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_267();
+   }
+   void uScriptAct_PlaySound_Finished_273(object o, System.EventArgs e)
+   {
+      Relay_Finished_273();
+   }
+   void uScriptAct_PlayAnimation_Finished_275(object o, System.EventArgs e)
+   {
+      Relay_Finished_275();
+   }
+   void uScriptAct_Toggle_OnOut_280(object o, System.EventArgs e)
+   {
+      Relay_OnOut_280();
+   }
+   void uScriptAct_Toggle_OffOut_280(object o, System.EventArgs e)
+   {
+      Relay_OffOut_280();
+   }
+   void uScriptAct_Toggle_ToggleOut_280(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_280();
+   }
+   void uScriptAct_Toggle_OnOut_282(object o, System.EventArgs e)
+   {
+      Relay_OnOut_282();
+   }
+   void uScriptAct_Toggle_OffOut_282(object o, System.EventArgs e)
+   {
+      Relay_OffOut_282();
+   }
+   void uScriptAct_Toggle_ToggleOut_282(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_282();
+   }
+   void uScriptAct_Toggle_OnOut_297(object o, System.EventArgs e)
+   {
+      Relay_OnOut_297();
+   }
+   void uScriptAct_Toggle_OffOut_297(object o, System.EventArgs e)
+   {
+      Relay_OffOut_297();
+   }
+   void uScriptAct_Toggle_ToggleOut_297(object o, System.EventArgs e)
+   {
+      Relay_ToggleOut_297();
+   }
 }
