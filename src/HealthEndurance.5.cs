@@ -1,43 +1,7 @@
 using System;
 using UnityEngine;
-[FriendlyNameAttribute("Untitled", "")]
-[NodePath("Graphs")]
-[System.Serializable]
 public partial class HealthEndurance : uScriptLogic
 {
-    /// <summary>
-    /// This is the single uScript_GUI component that both OnGui handlers attach to and detach from.
-    /// </summary>
-    private uScript_GUI thisScriptsOnGuiListener;
-    /// <summary>
-    /// When false, SyncEventListeners rebinds every block regardless of its cached master object.
-    /// </summary>
-    private bool m_RegisteredForEvents = false;
-
-    // These variables are not exposed to the uScript Graph Editor
-    private UnityEngine.GameObject local_58_UnityEngine_GameObject;
-    private UnityEngine.GameObject local_61_UnityEngine_GameObject;
-    private UnityEngine.GameObject local_77_UnityEngine_GameObject;
-    
-    /// <summary>
-    /// This object is checked for both trigger and collision senders during unregistration.
-    /// </summary>
-    private UnityEngine.GameObject owner_Connection_17 = null;
-    /// <summary>
-    /// These fields cache the master object each handler group was attached to. Unregistration
-    /// reads them to find the sender again.
-    /// </summary>
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_16 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_26 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_33 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_40 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_51 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_53 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_80 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_102 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_220 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_265 = null;
-    private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_269 = null;
     /// <summary>
     /// Hooks each handler to the scene's current uScript master object. Every block reruns while
     /// its cached object is null or m_RegisteredForEvents is false. Each such pass adds the

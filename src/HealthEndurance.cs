@@ -7,7 +7,13 @@ using UnityEngine;
 public partial class HealthEndurance : uScriptLogic
 {
    private UnityEngine.GameObject parentGameObject;
+   /// <summary>
+   /// This is the single uScript_GUI component that both OnGui handlers attach to and detach from.
+   /// </summary>
    private uScript_GUI thisScriptsOnGuiListener;
+   /// <summary>
+   /// When false, SyncEventListeners rebinds every block regardless of its cached master object.
+   /// </summary>
    private bool m_RegisteredForEvents = false;
    private UnityEngine.GameObject local_104_UnityEngine_GameObject = default(UnityEngine.GameObject);
    private UnityEngine.GameObject local_104_UnityEngine_GameObject_previous=null;
@@ -153,6 +159,9 @@ public partial class HealthEndurance : uScriptLogic
    public System.Int32 Normally = (int)0;
    public System.Int32 Score = (int)0;
    public System.Boolean WonLevel1 = (bool)false;
+   /// <summary>
+   /// This object is checked for both trigger and collision senders during unregistration.
+   /// </summary>
    private UnityEngine.GameObject owner_Connection_17 = null;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_0 = (bool)false;
    private System.Boolean logic_uScriptCon_CompareBool_Bool_2 = (bool)false;
@@ -312,6 +321,10 @@ public partial class HealthEndurance : uScriptLogic
     //event sheet level Local Variables required to maintain state between frames
     private System.Int32 event_UnityEngine_GameObject_TimesToTrigger_14;
     private UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_14;
+    /// <summary>
+    /// These fields cache the master object each handler group was attached to. Unregistration
+    /// reads them to find the sender again.
+    /// </summary>
     private UnityEngine.GameObject event_UnityEngine_GameObject_Instance_16;
     private UnityEngine.Rigidbody event_UnityEngine_GameObject_RigidBody_18 = default(UnityEngine.Rigidbody) ;
     private UnityEngine.Collider event_UnityEngine_GameObject_Collider_18 = default(UnityEngine.Collider) ;
