@@ -29,7 +29,7 @@ namespace UnityEngine
 
     public class Texture : Object { }
 
-    public class AudioSource : Behaviour
+    public class AudioSource : Component
     {
         bool playing;
         float startedAt;
@@ -47,7 +47,7 @@ namespace UnityEngine
         public void Stop() { playing = false; }
     }
 
-    public class Animation : Behaviour
+    public class Animation : Component
     {
         // Each playing clip with the time it started and its speed.
         readonly Dictionary<string, KeyValuePair<float, float>> playing = new Dictionary<string, KeyValuePair<float, float>>();
@@ -128,7 +128,7 @@ namespace UnityEngine
         public Transform transform { get { return gameObject.transform; } }
         public Collider collider { get { return gameObject.GetComponent<Collider>(); } }
         public Rigidbody rigidbody { get { return gameObject.GetComponent<Rigidbody>(); } }
-        public Vector3 relativeVelocity { get; set; }
+        public Vector3 relativeVelocity { get; }
         public ContactPoint[] contacts { get { return new ContactPoint[0]; } }
     }
 

@@ -44,9 +44,7 @@ namespace UnityEngine
         internal bool awake, started;
     }
 
-    public class Behaviour : Component { }
-
-    public class MonoBehaviour : Behaviour { }
+    public class MonoBehaviour : Component { }
 
     public class Transform : Component
     {

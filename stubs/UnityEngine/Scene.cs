@@ -131,6 +131,7 @@ namespace UnityEngine
         {
             foreach (Component c in go.components.ToArray())
             {
+                // Only an object turned on can hold a component that has not awakened yet.
                 if (!c.awake)
                 {
                     Wake(c);
