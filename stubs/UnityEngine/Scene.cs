@@ -30,12 +30,14 @@ namespace UnityEngine
         }
 
         // One frame: Start of the components not started yet, in the order they were added,
-        // then FixedUpdate, Update, LateUpdate and OnGUI, then the destroys that are due.
+        // then FixedUpdate, Update, LateUpdate and OnGUI, then the destroys that are due. Only
+        // OnGUI draws, so the GUI starts each frame blank, in its built-in skin.
         public static void Frame(float deltaTime)
         {
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
             Input.NextFrame();
+            GUI.Reset();
             for (Component c = NextToStart(); c != null; c = NextToStart())
             {
                 c.started = true;
@@ -43,10 +45,6 @@ namespace UnityEngine
             }
             foreach (string message in new[] { "FixedUpdate", "Update", "LateUpdate", "OnGUI" })
             {
-                if (message == "OnGUI")
-                {
-                    GUI.Reset();
-                }
                 foreach (Component c in live.ToArray())
                 {
                     if (c.started && Running(c))

@@ -12,7 +12,7 @@ public class uScriptAct_ConvertVariable : uScriptLogic
         Int64Value = Convert<long>(Target);
         FloatValue = Convert<float>(Target);
         BooleanValue = Convert<bool>(Target);
-        StringValue = Target == null ? string.Empty : System.Convert.ToString(Target, CultureInfo.InvariantCulture);
+        StringValue = System.Convert.ToString(Target, CultureInfo.InvariantCulture);
         Vector3Value = Target is Vector3 vector ? vector : default(Vector3);
     }
 
@@ -22,7 +22,7 @@ public class uScriptAct_ConvertVariable : uScriptLogic
         {
             return (T)System.Convert.ChangeType(value, typeof(T), CultureInfo.InvariantCulture);
         }
-        catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException || e is ArgumentNullException)
+        catch (Exception e) when (e is InvalidCastException || e is FormatException || e is OverflowException)
         {
             return default(T);
         }
