@@ -12,7 +12,7 @@ public class Host
 {
     const float DefaultFrameSeconds = 0.1f;
     readonly TextWriter output;
-    readonly GameObject master;
+    GameObject master;
 
     public Host(TextWriter output)
     {
@@ -64,6 +64,12 @@ public class Host
                 MakeObject(args);
                 break;
             case "graph":
+                // A level load takes the master with the rest of the scene; the next scene has its own.
+                if (master == null)
+                {
+                    master = new GameObject("Master");
+                    master.AddComponent<uScript_MasterComponent>();
+                }
                 GameObject owner = args.Count == 3 && args[1] == "on" ? Named(args[2]) : args.Count == 1 ? master : throw Usage("graph CLASS [on NAME]");
                 Type graph = Type.GetType(args[0] + ", Graphs");
                 if (graph == null || !graph.IsSubclassOf(typeof(uScriptLogic)))
@@ -173,7 +179,7 @@ public class Host
 
     static float Number(string text)
     {
-        return float.Parse(text, CultureInfo.InvariantCulture);
+        return float.Parse(text, NumberStyles.Float, CultureInfo.InvariantCulture);
     }
 
     static ArgumentException Usage(string usage)

@@ -26,6 +26,8 @@ public class ConveyorbeltTests
         Assert.Contains("object \"SparksEffect(Clone)\" active (2.00, 5.00, 1.00)", shows[0]);
         Assert.Contains("SparksEffect(Clone)", shows[1]);
         Assert.DoesNotContain("SparksEffect(Clone)", shows[2]);
+        // A decimal comma is no number: it is refused, not read as a thousands separator.
+        Assert.StartsWith("error: object SparksEffect at 2,5 5 1", Script.Run("object SparksEffect at 2,5 5 1"));
     }
 
     [Fact]

@@ -126,8 +126,8 @@ public class HealthTests
     [Fact]
     public void KeyFMarksTheLevelDoneAndLoadsTheMenu()
     {
-        string output = Script.Run(Scene, "frames 1", "key F", "frames 1", "show").Replace("\r", "");
-        Assert.EndsWith("pref Level1 1\nlevel \"MainMenu\"\n", output);
+        string output = Script.Run(Scene, "frames 1", "key F", "frames 1", "show", "object Loading", "graph LoadingScreen", "frames 2", "show").Replace("\r", "");
+        Assert.Contains("pref Level1 1\nlevel \"MainMenu\"\nobject \"Loading\" inactive", output);
     }
 
     [Fact]
