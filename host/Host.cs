@@ -18,8 +18,7 @@ public class Host
     {
         this.output = output;
         Scene.Reset();
-        master = new GameObject("Master");
-        master.AddComponent<uScript_MasterComponent>();
+        master = NewMaster();
     }
 
     public static void Main()
@@ -67,8 +66,7 @@ public class Host
                 // A level load takes the master with the rest of the scene; the next scene has its own.
                 if (master == null)
                 {
-                    master = new GameObject("Master");
-                    master.AddComponent<uScript_MasterComponent>();
+                    master = NewMaster();
                 }
                 GameObject owner = args.Count == 3 && args[1] == "on" ? Named(args[2]) : args.Count == 1 ? master : throw Usage("graph CLASS [on NAME]");
                 Type graph = Type.GetType(args[0] + ", Graphs");
@@ -164,6 +162,14 @@ public class Host
             output.WriteLine("pref {0} {1}", pref.Key, pref.Value);
         }
         output.WriteLine("level \"{0}\"", Application.loadedLevelName);
+    }
+
+    // The object that holds the scene's master component and, unless told otherwise, its graphs.
+    static GameObject NewMaster()
+    {
+        GameObject go = new GameObject("Master");
+        go.AddComponent<uScript_MasterComponent>();
+        return go;
     }
 
     static GameObject Named(string name)
