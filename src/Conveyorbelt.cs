@@ -1,10 +1,7 @@
 #pragma warning disable 1591
 
-using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Object = UnityEngine.Object;
-using Random = UnityEngine.Random;
 
 /// <summary>
 /// Graph logic driven by Unity callbacks. A timed random junk spawner runs from late start. Each

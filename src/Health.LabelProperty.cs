@@ -1,5 +1,3 @@
-using UnityEngine;
-
 public partial class Health : uScriptLogic
 {
     private string property_text_Detox_ScriptEditor_Parameter_text_285_Get_Refresh()

@@ -1,10 +1,3 @@
-using System;
-using System.Linq.Expressions;
-using System.Reflection;
-using UnityEngine;
-using Object = UnityEngine.Object;
-using ParameterModifier = System.Reflection.ParameterModifier;
-
 public partial class HealthEndurance : uScriptLogic
 {
     /// <summary>

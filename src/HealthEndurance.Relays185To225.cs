@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using UnityEngine;
-using Debug = UnityEngine.Debug;
 
 public partial class HealthEndurance : uScriptLogic
 {

@@ -139,6 +139,4 @@ namespace UnityEngine
         // From min up to, but not including, max.
         public static int Range(int min, int max) { return source.Next(min, max); }
     }
-
-    public static class Debug { }
 }
