@@ -364,7 +364,7 @@ public class Conveyorbelt : uScriptLogic
 	/// <summary>
 	/// Four outputs in use, one per junk prefab, Junk2 to Junk5.
 	/// </summary>
-	private int logic_uScriptCon_RandomSwitch_MaxOutputUsed_1 = (int)4;
+	private int logic_uScriptCon_RandomSwitch_MaxOutputUsed_1 = 4;
 	//O Output 1
 	private bool logic_uScriptCon_RandomSwitch_Output1_1 = true;
 	//O Output 2
@@ -385,64 +385,64 @@ public class Conveyorbelt : uScriptLogic
 	//value assigned in editor on SpawnChildPrefabAtLocation.PrefabName
 	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_2 = "Junk2";
 	//value assigned in editor on SpawnChildPrefabAtLocation.ResourcePath
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_2 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_2 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnPosition
 	private Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_2 = new Vector3( -6.712424f, -0.7906944f, 1.240541f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnRotation
 	private Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_2 = new Quaternion( 180f, 0f, 0f, 0f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnedName
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_2 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_2 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.Immediate
-	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_2 = (bool)true;
+	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_2 = true;
 	private uScriptAct_SpawnChildPrefabAtLocation logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_5 = new uScriptAct_SpawnChildPrefabAtLocation( );
 	//value assigned in editor on SpawnChildPrefabAtLocation.PrefabName
 	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_5 = "Junk3";
 	//value assigned in editor on SpawnChildPrefabAtLocation.ResourcePath
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_5 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_5 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnPosition
 	private Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_5 = new Vector3( -6.712424f, -0.7906944f, 1.240541f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnRotation
 	private Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_5 = new Quaternion( 0f, 33f, 0f, 0f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnedName
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_5 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_5 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.Immediate
-	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_5 = (bool)true;
+	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_5 = true;
 	private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_6 = new uScriptAct_Delay( );
 	//value assigned in editor on Delay.Immediate
-	private System.Boolean logic_uScriptAct_Delay_Immediate_6 = (bool)true;
+	private System.Boolean logic_uScriptAct_Delay_Immediate_6 = true;
 	//value assigned in editor on Delay.AfterDelay
-	private System.Boolean logic_uScriptAct_Delay_AfterDelay_6 = (bool)true;
+	private System.Boolean logic_uScriptAct_Delay_AfterDelay_6 = true;
 	private uScriptAct_SpawnChildPrefabAtLocation logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_8 = new uScriptAct_SpawnChildPrefabAtLocation( );
 	//value assigned in editor on SpawnChildPrefabAtLocation.PrefabName
 	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_8 = "Junk4";
 	//value assigned in editor on SpawnChildPrefabAtLocation.ResourcePath
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_8 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_8 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnPosition
 	private Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_8 = new Vector3( -6.712424f, -0.7906944f, 1.240541f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnRotation
 	private Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_8 = new Quaternion( 0f, 0f, 0f, 90f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnedName
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_8 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_8 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.Immediate
-	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_8 = (bool)true;
+	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_8 = true;
 	private uScriptAct_SpawnPrefabAtLocation logic_uScriptAct_SpawnPrefabAtLocation_uScriptAct_SpawnPrefabAtLocation_11 = new uScriptAct_SpawnPrefabAtLocation( );
 	//value assigned in editor on SpawnPrefabAtLocation.PrefabName
 	private System.String logic_uScriptAct_SpawnPrefabAtLocation_PrefabName_11 = "SparksEffect";
 	//value assigned in editor on SpawnPrefabAtLocation.ResourcePath
-	private System.String logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_11 = (string)"";
+	private System.String logic_uScriptAct_SpawnPrefabAtLocation_ResourcePath_11 = "";
 	private Vector3 logic_uScriptAct_SpawnPrefabAtLocation_SpawnPosition_11 = new Vector3( );
 	//value assigned in editor on SpawnPrefabAtLocation.SpawnRotation
 	private Quaternion logic_uScriptAct_SpawnPrefabAtLocation_SpawnRotation_11 = new Quaternion( 0f, 0f, 0f, 0f );
 	//value assigned in editor on SpawnPrefabAtLocation.SpawnedName
-	private System.String logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_11 = (string)"";
+	private System.String logic_uScriptAct_SpawnPrefabAtLocation_SpawnedName_11 = "";
 	//value assigned in editor on SpawnPrefabAtLocation.Immediate
-	private System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_11 = (bool)true;
+	private System.Boolean logic_uScriptAct_SpawnPrefabAtLocation_Immediate_11 = true;
 	private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_12 = new uScriptAct_GetPositionAndRotation( );
 	//value assigned in editor on GetPositionAndRotation.Out
-	private System.Boolean logic_uScriptAct_GetPositionAndRotation_Out_12 = (bool)true;
+	private System.Boolean logic_uScriptAct_GetPositionAndRotation_Out_12 = true;
 	//local variables for GetPositionAndRotation
 	private UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_12 = default(UnityEngine.GameObject);
-	private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_12 = (bool)false;
+	private System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_12 = false;
 	private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_12;
 	private UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_12;
 	private UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_12;
@@ -457,24 +457,24 @@ public class Conveyorbelt : uScriptLogic
 	private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_16 = new uScriptAct_Delay( );
 	//R Delay 
 	//value assigned in editor on Delay.Duration
-	private System.Single logic_uScriptAct_Delay_Duration_16 = (float)3;
+	private System.Single logic_uScriptAct_Delay_Duration_16 = 3;
 	//value assigned in editor on Delay.Immediate
-	private System.Boolean logic_uScriptAct_Delay_Immediate_16 = (bool)true;
+	private System.Boolean logic_uScriptAct_Delay_Immediate_16 = true;
 	//value assigned in editor on Delay.AfterDelay
-	private System.Boolean logic_uScriptAct_Delay_AfterDelay_16 = (bool)true;
+	private System.Boolean logic_uScriptAct_Delay_AfterDelay_16 = true;
 	/// <summary>
 	/// Set when the 3-second delay starts; Update polls that delay only while this is true.
 	/// </summary>
 	private bool logic_uScriptAct_Delay_DrivenDelay_16 = false;
 	//R Delay Amount
-	private float logic_uScriptAct_Destroy_DelayTime_17 = (float)0;
+	private float logic_uScriptAct_Destroy_DelayTime_17 = 0;
 	private uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_17 = new uScriptAct_Destroy( );
 	//value assigned in editor on Destroy.Target
 	private UnityEngine.GameObject[] logic_uScriptAct_Destroy_Target_17 = new UnityEngine.GameObject[]{};
 	//value assigned in editor on Destroy.Out
-	private System.Boolean logic_uScriptAct_Destroy_Out_17 = (bool)true;
+	private System.Boolean logic_uScriptAct_Destroy_Out_17 = true;
 	//value assigned in editor on Destroy.ObjectsDestroyed
-	private System.Boolean logic_uScriptAct_Destroy_ObjectsDestroyed_17 = (bool)true;
+	private System.Boolean logic_uScriptAct_Destroy_ObjectsDestroyed_17 = true;
 	/// <summary>
 	/// Set once Destroy has been asked to run; Update keeps polling the node while this is true.
 	/// </summary>
@@ -486,12 +486,12 @@ public class Conveyorbelt : uScriptLogic
 	//value assigned in editor on MoveToLocation.location
 	private UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_18 = new Vector3( 0f, 1f, 0f );
 	//value assigned in editor on MoveToLocation.asOffset
-	private System.Boolean logic_uScriptAct_MoveToLocation_asOffset_18 = (bool)true;
-	private float logic_uScriptAct_MoveToLocation_totalTime_18 = (float)0;
+	private System.Boolean logic_uScriptAct_MoveToLocation_asOffset_18 = true;
+	private float logic_uScriptAct_MoveToLocation_totalTime_18 = 0;
 	//value assigned in editor on MoveToLocation.Out
-	private System.Boolean logic_uScriptAct_MoveToLocation_Out_18 = (bool)true;
+	private System.Boolean logic_uScriptAct_MoveToLocation_Out_18 = true;
 	//value assigned in editor on MoveToLocation.Cancelled
-	private System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_18 = (bool)true;
+	private System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_18 = true;
 	private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_21 = new uScriptAct_MoveToLocation( );
 	//local variables for MoveToLocation
 	//value assigned in editor on MoveToLocation.targetArray
@@ -499,69 +499,69 @@ public class Conveyorbelt : uScriptLogic
 	//value assigned in editor on MoveToLocation.location
 	private UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_21 = new Vector3( 0f, -1f, 0f );
 	//value assigned in editor on MoveToLocation.asOffset
-	private System.Boolean logic_uScriptAct_MoveToLocation_asOffset_21 = (bool)true;
-	private float logic_uScriptAct_MoveToLocation_totalTime_21 = (float)0;
+	private System.Boolean logic_uScriptAct_MoveToLocation_asOffset_21 = true;
+	private float logic_uScriptAct_MoveToLocation_totalTime_21 = 0;
 	//value assigned in editor on MoveToLocation.Out
-	private System.Boolean logic_uScriptAct_MoveToLocation_Out_21 = (bool)true;
+	private System.Boolean logic_uScriptAct_MoveToLocation_Out_21 = true;
 	//value assigned in editor on MoveToLocation.Cancelled
-	private System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_21 = (bool)true;
+	private System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_21 = true;
 	private uScriptAct_SpawnChildPrefabAtLocation logic_uScriptAct_SpawnChildPrefabAtLocation_uScriptAct_SpawnChildPrefabAtLocation_23 = new uScriptAct_SpawnChildPrefabAtLocation( );
 	//value assigned in editor on SpawnChildPrefabAtLocation.PrefabName
 	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_PrefabName_23 = "Junk5";
 	//value assigned in editor on SpawnChildPrefabAtLocation.ResourcePath
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_23 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_ResourcePath_23 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnPosition
 	private Vector3 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnPosition_23 = new Vector3( -6.712424f, -0.7906944f, 1.240541f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnRotation
 	private Quaternion logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnRotation_23 = new Quaternion( 180f, 0f, 0f, 0f );
 	//value assigned in editor on SpawnChildPrefabAtLocation.SpawnedName
-	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_23 = (string)"";
+	private System.String logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedName_23 = "";
 	//value assigned in editor on SpawnChildPrefabAtLocation.Immediate
-	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_23 = (bool)true;
+	private System.Boolean logic_uScriptAct_SpawnChildPrefabAtLocation_Immediate_23 = true;
 	private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_57 = new uScriptCon_CompareBool();
 	//value assigned in editor on CompareBool.True
-	private System.Boolean logic_uScriptCon_CompareBool_True_57 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareBool_True_57 = true;
 	//value assigned in editor on CompareBool.False
-	private System.Boolean logic_uScriptCon_CompareBool_False_57 = (bool)true;
+	private System.Boolean logic_uScriptCon_CompareBool_False_57 = true;
 	/// <summary>
 	/// Receives the value of Weldy at the moment of comparison.
 	/// </summary>
-	private bool logic_uScriptCon_CompareBool_Bool_57 = (bool)false;
+	private bool logic_uScriptCon_CompareBool_Bool_57 = false;
 	//F Weldy
 	private bool local_Weldy_System_Boolean = false;
 	private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_62 = new uScriptAct_SetBool( );
 	//value assigned in editor on SetBool.Out
-	private System.Boolean logic_uScriptAct_SetBool_Out_62 = (bool)true;
+	private System.Boolean logic_uScriptAct_SetBool_Out_62 = true;
 	//value assigned in editor on SetBool.SetTrue
-	private System.Boolean logic_uScriptAct_SetBool_SetTrue_62 = (bool)true;
+	private System.Boolean logic_uScriptAct_SetBool_SetTrue_62 = true;
 	//value assigned in editor on SetBool.SetFalse
-	private System.Boolean logic_uScriptAct_SetBool_SetFalse_62 = (bool)true;
-	private bool logic_uScriptAct_SetBool_Target_62 = (bool)false;
-	private int logic_uScriptCon_RandomSwitch_CurrentOutput_1 = (int)0;
+	private System.Boolean logic_uScriptAct_SetBool_SetFalse_62 = true;
+	private bool logic_uScriptAct_SetBool_Target_62 = false;
+	private int logic_uScriptCon_RandomSwitch_CurrentOutput_1 = 0;
 	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_2 = null;
-	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_2 = (GameObject)null;
-	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_2 = (int)0;
+	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_2 = null;
+	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_2 = 0;
 	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_5 = null;
-	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_5 = (GameObject)null;
-	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_5 = (int)0;
+	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_5 = null;
+	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_5 = 0;
 	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_8 = null;
-	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_8 = (GameObject)null;
-	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_8 = (int)0;
-	private UnityEngine.GameObject logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_11 = (GameObject)null;
-	private System.Int32 logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_11 = (int)0;
+	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_8 = null;
+	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_8 = 0;
+	private UnityEngine.GameObject logic_uScriptAct_SpawnPrefabAtLocation_SpawnedGameObject_11 = null;
+	private System.Int32 logic_uScriptAct_SpawnPrefabAtLocation_SpawnedInstancedID_11 = 0;
 	/// <summary>
 	/// Overwritten from Spawn_rate before each use; 0 is only the starting value.
 	/// </summary>
-	private float logic_uScriptAct_Delay_Duration_6 = (float)0;
+	private float logic_uScriptAct_Delay_Duration_6 = 0;
 	private bool logic_uScriptAct_Delay_DrivenDelay_6 = false;
 	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_Parent_23 = null;
-	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_23 = (GameObject)null;
-	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_23 = (int)0;
+	private UnityEngine.GameObject logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedGameObject_23 = null;
+	private System.Int32 logic_uScriptAct_SpawnChildPrefabAtLocation_SpawnedInstancedID_23 = 0;
 	private GameObject event_UnityEngine_GameObject_Instance_0 = null;
 	/// <summary>
 	/// Applied to the burner's uScript_Triggers on each registration.
 	/// </summary>
-	private int event_UnityEngine_GameObject_TimesToTrigger_9 = (int)0;
+	private int event_UnityEngine_GameObject_TimesToTrigger_9 = 0;
 	private GameObject event_UnityEngine_GameObject_GameObject_9 = null;
 	/// <summary>
 	/// The burner, found by name. Its previous field tracks which object currently carries the

@@ -45,18 +45,18 @@ public partial class Health : uScriptLogic {
     /// </summary>
     public int Thenumber = 1;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_0 = new uScriptCon_CompareBool();
-    bool logic_uScriptCon_CompareBool_True_0 = (bool)true;
+    bool logic_uScriptCon_CompareBool_True_0 = true;
     /// <summary>
     /// Every output flag in this block starts true and is overwritten each time its node runs. The
     /// initial value only matters if a flag is read before its node has ever executed.
     /// </summary>
-    bool logic_uScriptCon_CompareBool_False_0 = (bool)true;
+    bool logic_uScriptCon_CompareBool_False_0 = true;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_2 = new uScriptCon_CompareBool();
-    bool logic_uScriptCon_CompareBool_True_2 = (bool)true;
-    bool logic_uScriptCon_CompareBool_False_2 = (bool)true;
+    bool logic_uScriptCon_CompareBool_True_2 = true;
+    bool logic_uScriptCon_CompareBool_False_2 = true;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4 = new uScriptCon_CompareBool();
-    bool logic_uScriptCon_CompareBool_True_4 = (bool)true;
-    bool logic_uScriptCon_CompareBool_False_4 = (bool)true;
+    bool logic_uScriptCon_CompareBool_True_4 = true;
+    bool logic_uScriptCon_CompareBool_False_4 = true;
     uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_8 = new uScriptAct_Destroy( );
     /// <summary>
     /// Target arrays start empty and are filled from graph variables before each node runs. A node
@@ -158,7 +158,7 @@ public partial class Health : uScriptLogic {
     /// and EqualTo outputs available, a link wired to EqualTo fires only on the exact value, so a
     /// score that skips past a threshold never triggers it.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_68 = (int)5;
+    System.Int32 logic_uScriptCon_CompareInt_B_68 = 5;
     bool logic_uScriptCon_CompareInt_GreaterThan_68 = true;
     bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
     bool logic_uScriptCon_CompareInt_EqualTo_68 = true;
@@ -166,7 +166,7 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_68 = true;
     bool logic_uScriptCon_CompareInt_LessThan_68 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_71 = new uScriptCon_CompareInt( );
-    System.Int32 logic_uScriptCon_CompareInt_B_71 = (int)15;
+    System.Int32 logic_uScriptCon_CompareInt_B_71 = 15;
     bool logic_uScriptCon_CompareInt_GreaterThan_71 = true;
     bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_71 = true;
     bool logic_uScriptCon_CompareInt_EqualTo_71 = true;
@@ -178,7 +178,7 @@ public partial class Health : uScriptLogic {
     System.Int32[] logic_uScriptAct_AddInt_B_74 = new System.Int32[] {};
     bool logic_uScriptAct_AddInt_Out_74 = true;
     uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_78 = new uScriptAct_SetInt( );
-    System.Int32 logic_uScriptAct_SetInt_Value_78 = (int)1;
+    System.Int32 logic_uScriptAct_SetInt_Value_78 = 1;
     bool logic_uScriptAct_SetInt_Out_78 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_81 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_81 = new GameObject[] {};
@@ -197,32 +197,32 @@ public partial class Health : uScriptLogic {
     /// Immediate fires as soon as the delay starts. AfterDelay fires once the duration has passed.
     /// Each is a separate flag, so a link on the wrong one runs its step without waiting.
     /// </summary>
-    bool logic_uScriptAct_Delay_Immediate_85 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_85 = true;
     bool logic_uScriptAct_Delay_AfterDelay_85 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_86 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_86 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_86 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_88 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_88 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_88 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_88 = true;
     bool logic_uScriptAct_Delay_AfterDelay_88 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_89 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_89 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_89 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_91 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_91 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_91 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_91 = true;
     bool logic_uScriptAct_Delay_AfterDelay_91 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_92 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_92 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_92 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_94 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_94 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_94 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_94 = true;
     bool logic_uScriptAct_Delay_AfterDelay_94 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_96 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_96 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_96 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_96 = true;
     bool logic_uScriptAct_Delay_AfterDelay_96 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_97 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_97 = new GameObject[] {};
@@ -250,7 +250,7 @@ public partial class Health : uScriptLogic {
     /// Stopping other animations keeps a running idle or move clip from blending over the victory
     /// clip.
     /// </summary>
-    bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_107 = (bool)true;
+    bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_107 = true;
     bool logic_uScriptAct_PlayAnimation_Out_107 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_113 = new uScriptCon_CompareInt( );
     bool logic_uScriptCon_CompareInt_GreaterThan_113 = true;
@@ -260,14 +260,14 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptCon_CompareInt_LessThanOrEqualTo_113 = true;
     bool logic_uScriptCon_CompareInt_LessThan_113 = true;
     uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_114 = new uScriptAct_SetInt( );
-    System.Int32 logic_uScriptAct_SetInt_Value_114 = (int)1;
+    System.Int32 logic_uScriptAct_SetInt_Value_114 = 1;
     bool logic_uScriptAct_SetInt_Out_114 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_117 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_117 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_117 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_118 = new uScriptAct_Delay( );
-    System.Single logic_uScriptAct_Delay_Duration_118 = (float)1;
-    bool logic_uScriptAct_Delay_Immediate_118 = (bool)true;
+    System.Single logic_uScriptAct_Delay_Duration_118 = 1;
+    bool logic_uScriptAct_Delay_Immediate_118 = true;
     bool logic_uScriptAct_Delay_AfterDelay_118 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_119 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_119 = new GameObject[] {};
@@ -276,7 +276,7 @@ public partial class Health : uScriptLogic {
     /// position rather than used as a world coordinate.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_119 = new Vector3( 0f, 22f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_119 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_119 = true;
     bool logic_uScriptAct_MoveToLocation_Out_119 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_119 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_122 = new uScriptAct_MoveToLocation( );
@@ -290,7 +290,7 @@ public partial class Health : uScriptLogic {
     /// <summary>
     /// Two-second travel back to the captured position.
     /// </summary>
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_122 = (float)2;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_122 = 2;
     bool logic_uScriptAct_MoveToLocation_Out_122 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_122 = true;
     uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_124 = new uScriptAct_GetPositionAndRotation( );
@@ -303,14 +303,14 @@ public partial class Health : uScriptLogic {
     /// either is cancelled partway, the object drifts by the uncompleted part.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_127 = new Vector3( 0f, .2f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_127 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_127 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_127 = (float)0.3;
     bool logic_uScriptAct_MoveToLocation_Out_127 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_127 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_128 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_128 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_128 = new Vector3( 0f, -.2f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_128 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_128 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_128 = (float)0.5;
     bool logic_uScriptAct_MoveToLocation_Out_128 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_128 = true;
@@ -322,20 +322,20 @@ public partial class Health : uScriptLogic {
     /// Pause of 1.5 seconds between the victory sound and animation and the following step.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_134 = (float)1.5;
-    bool logic_uScriptAct_Delay_Immediate_134 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_134 = true;
     bool logic_uScriptAct_Delay_AfterDelay_134 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_137 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_137 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_137 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_144 = new uScriptAct_Delay( );
-    System.Single logic_uScriptAct_Delay_Duration_144 = (float)1;
-    bool logic_uScriptAct_Delay_Immediate_144 = (bool)true;
+    System.Single logic_uScriptAct_Delay_Duration_144 = 1;
+    bool logic_uScriptAct_Delay_Immediate_144 = true;
     bool logic_uScriptAct_Delay_AfterDelay_144 = true;
     uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_146 = new uScriptCon_CompareInt( );
     /// <summary>
     /// Middle score threshold of 10, between the 5 and 15 checks.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_146 = (int)10;
+    System.Int32 logic_uScriptCon_CompareInt_B_146 = 10;
     bool logic_uScriptCon_CompareInt_GreaterThan_146 = true;
     bool logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_146 = true;
     bool logic_uScriptCon_CompareInt_EqualTo_146 = true;
@@ -349,8 +349,8 @@ public partial class Health : uScriptLogic {
     GameObject[] logic_uScriptAct_Toggle_Target_148 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_148 = true;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150 = new uScriptCon_CompareBool();
-    bool logic_uScriptCon_CompareBool_True_150 = (bool)true;
-    bool logic_uScriptCon_CompareBool_False_150 = (bool)true;
+    bool logic_uScriptCon_CompareBool_True_150 = true;
+    bool logic_uScriptCon_CompareBool_False_150 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_151 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_151 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_151 = true;
@@ -359,8 +359,8 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_SetBool_SetTrue_153 = true;
     bool logic_uScriptAct_SetBool_SetFalse_153 = true;
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_155 = new uScriptCon_CompareBool();
-    bool logic_uScriptCon_CompareBool_True_155 = (bool)true;
-    bool logic_uScriptCon_CompareBool_False_155 = (bool)true;
+    bool logic_uScriptCon_CompareBool_True_155 = true;
+    bool logic_uScriptCon_CompareBool_False_155 = true;
     uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_157 = new uScriptAct_SetBool( );
     bool logic_uScriptAct_SetBool_Out_157 = true;
     bool logic_uScriptAct_SetBool_SetTrue_157 = true;
@@ -370,7 +370,7 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_158 = true;
     uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_161 = new uScriptAct_PlaySound( );
     GameObject[] logic_uScriptAct_PlaySound_target_161 = new GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_161 = (float)1;
+    System.Single logic_uScriptAct_PlaySound_volume_161 = 1;
     bool logic_uScriptAct_PlaySound_Out_161 = true;
     uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_162 = new uScriptAct_LoadAudioClip( );
     System.String logic_uScriptAct_LoadAudioClip_name_162 = "combo2";
@@ -382,7 +382,7 @@ public partial class Health : uScriptLogic {
     /// returns to its base height on each cycle.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_165 = new Vector3( 0f, .25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_165 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_165 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_165 = (float)1.26;
     /// <summary>
     /// No totalTime is set for this descent, so it uses the node's own default duration rather than
@@ -393,7 +393,7 @@ public partial class Health : uScriptLogic {
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_167 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_167 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_167 = new Vector3( 0f, -.25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_167 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_167 = true;
     bool logic_uScriptAct_MoveToLocation_Out_167 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_167 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_169 = new uScriptAct_Toggle( );
@@ -401,7 +401,7 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_169 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_170 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_170 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_170 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_170 = true;
     bool logic_uScriptAct_Delay_AfterDelay_170 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_171 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_171 = new GameObject[] {};
@@ -411,14 +411,14 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_172 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_173 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_173 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_173 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_173 = true;
     bool logic_uScriptAct_Delay_AfterDelay_173 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_176 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_176 = new GameObject[] {};
     bool logic_uScriptAct_Toggle_Out_176 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_178 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_178 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_178 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_178 = true;
     bool logic_uScriptAct_Delay_AfterDelay_178 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_179 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_179 = new GameObject[] {};
@@ -428,23 +428,23 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_181 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_183 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_183 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_183 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_183 = true;
     bool logic_uScriptAct_Delay_AfterDelay_183 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_184 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_184 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_184 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_184 = true;
     bool logic_uScriptAct_Delay_AfterDelay_184 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_185 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_185 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_185 = new Vector3( 0f, .25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_185 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_185 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_185 = (float)1.26;
     bool logic_uScriptAct_MoveToLocation_Out_185 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_185 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_186 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_186 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_186 = new Vector3( 0f, -.25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_186 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_186 = true;
     bool logic_uScriptAct_MoveToLocation_Out_186 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_186 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_190 = new uScriptAct_Toggle( );
@@ -458,20 +458,20 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_193 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_195 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_195 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_195 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_195 = true;
     bool logic_uScriptAct_Delay_AfterDelay_195 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_197 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_197 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_197 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_197 = true;
     bool logic_uScriptAct_Delay_AfterDelay_197 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_199 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_199 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_199 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_199 = true;
     bool logic_uScriptAct_Delay_AfterDelay_199 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_200 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_200 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_200 = new Vector3( 0f, .25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_200 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_200 = true;
     /// <summary>
     /// This rise takes 1.3 seconds while its siblings take 1.26, so this object's float drifts
     /// slowly out of step with the others over repeated cycles.
@@ -481,12 +481,12 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_MoveToLocation_Cancelled_200 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_202 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_202 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_202 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_202 = true;
     bool logic_uScriptAct_Delay_AfterDelay_202 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_203 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_203 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_203 = new Vector3( 0f, -.25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_203 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_203 = true;
     bool logic_uScriptAct_MoveToLocation_Out_203 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_203 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_204 = new uScriptAct_Toggle( );
@@ -500,7 +500,7 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_207 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_208 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_208 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_208 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_208 = true;
     bool logic_uScriptAct_Delay_AfterDelay_208 = true;
     uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_211 = new uScriptAct_SetBool( );
     bool logic_uScriptAct_SetBool_Out_211 = true;
@@ -517,8 +517,8 @@ public partial class Health : uScriptLogic {
     /// Key "Level1" is set to true to record that the level was completed. The key must stay
     /// identical to the string the menu reads, and it repeats the value of the public Level1 field.
     /// </summary>
-    System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_214 = (string)"Level1";
-    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_214 = (bool)true;
+    System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_214 = "Level1";
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_214 = true;
     bool logic_uScriptAct_SetPreferenceKeyBool_Out_214 = true;
     uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_215 = new uScriptAct_SetBool( );
     bool logic_uScriptAct_SetBool_Out_215 = true;
@@ -531,7 +531,7 @@ public partial class Health : uScriptLogic {
     /// Key name starts empty and is filled from a graph variable before the node runs.
     /// </summary>
     System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_218 = System.String.Empty;
-    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_218 = (bool)true;
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_218 = true;
     bool logic_uScriptAct_SetPreferenceKeyBool_Out_218 = true;
     uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_219 = new uScriptAct_OnInputEventFilter( );
     UnityEngine.KeyCode logic_uScriptAct_OnInputEventFilter_KeyCode_219 = UnityEngine.KeyCode.F;
@@ -545,8 +545,8 @@ public partial class Health : uScriptLogic {
     /// the old scene.
     /// </summary>
     System.String logic_uScriptAct_LoadLevel_name_222 = System.String.Empty;
-    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_222 = (bool)true;
-    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_222 = (bool)true;
+    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_222 = true;
+    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_222 = true;
     bool logic_uScriptAct_LoadLevel_Out_222 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_225 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_225 = new GameObject[] {};
@@ -566,19 +566,19 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_229 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_230 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_230 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_230 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_230 = true;
     bool logic_uScriptAct_Delay_AfterDelay_230 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_231 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_231 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_231 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_231 = true;
     bool logic_uScriptAct_Delay_AfterDelay_231 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_232 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_232 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_232 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_232 = true;
     bool logic_uScriptAct_Delay_AfterDelay_232 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_233 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_233 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_233 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_233 = true;
     bool logic_uScriptAct_Delay_AfterDelay_233 = true;
     uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_234 = new uScriptAct_AddInt( );
     System.Int32[] logic_uScriptAct_AddInt_A_234 = new System.Int32[] {1};
@@ -595,19 +595,19 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_Toggle_Out_239 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_240 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_240 = (float)0.25;
-    bool logic_uScriptAct_Delay_Immediate_240 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_240 = true;
     bool logic_uScriptAct_Delay_AfterDelay_240 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_248 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_248 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_248 = new Vector3( 0f, .25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_248 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_248 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_248 = (float)1.26;
     bool logic_uScriptAct_MoveToLocation_Out_248 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_248 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_249 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_249 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_249 = new Vector3( 0f, -.25f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_249 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_249 = true;
     bool logic_uScriptAct_MoveToLocation_Out_249 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_249 = true;
     uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_250 = new uScriptAct_PlayAnimation( );
@@ -625,37 +625,37 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_LoadAudioClip_Out_251 = true;
     uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_252 = new uScriptAct_PlaySound( );
     GameObject[] logic_uScriptAct_PlaySound_target_252 = new GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_252 = (float)1;
+    System.Single logic_uScriptAct_PlaySound_volume_252 = 1;
     bool logic_uScriptAct_PlaySound_Out_252 = true;
     uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_254 = new uScriptAct_LoadLevel( );
     /// <summary>
     /// Return to the main menu scene. The name must match a scene included in the build settings,
     /// or the load fails.
     /// </summary>
-    System.String logic_uScriptAct_LoadLevel_name_254 = (string)"MainMenu";
-    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_254 = (bool)true;
-    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_254 = (bool)true;
+    System.String logic_uScriptAct_LoadLevel_name_254 = "MainMenu";
+    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_254 = true;
+    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_254 = true;
     bool logic_uScriptAct_LoadLevel_Out_254 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_255 = new uScriptAct_Delay( );
     /// <summary>
     /// Wait of 7.5 seconds so the defeat animation and sound can finish before the next step.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_255 = (float)7.5;
-    bool logic_uScriptAct_Delay_Immediate_255 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_255 = true;
     bool logic_uScriptAct_Delay_AfterDelay_255 = true;
     uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_256 = new uScriptAct_Delay( );
     /// <summary>
     /// Second 7.5-second wait, on a separate path from the one above.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_256 = (float)7.5;
-    bool logic_uScriptAct_Delay_Immediate_256 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_256 = true;
     bool logic_uScriptAct_Delay_AfterDelay_256 = true;
     uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_258 = new uScriptAct_GetPositionAndRotation( );
     bool logic_uScriptAct_GetPositionAndRotation_Out_258 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_259 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_259 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_259 = default(UnityEngine.Vector3);
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_259 = (float)2;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_259 = 2;
     bool logic_uScriptAct_MoveToLocation_Out_259 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_259 = true;
     uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_260 = new uScriptAct_MoveToLocation( );
@@ -665,12 +665,12 @@ public partial class Health : uScriptLogic {
     /// hide it.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_260 = new Vector3( 0f, 222f, 0f );
-    bool logic_uScriptAct_MoveToLocation_asOffset_260 = (bool)true;
+    bool logic_uScriptAct_MoveToLocation_asOffset_260 = true;
     bool logic_uScriptAct_MoveToLocation_Out_260 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_260 = true;
     uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_262 = new uScriptAct_PlaySound( );
     GameObject[] logic_uScriptAct_PlaySound_target_262 = new GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_262 = (float)1;
+    System.Single logic_uScriptAct_PlaySound_volume_262 = 1;
     bool logic_uScriptAct_PlaySound_Out_262 = true;
     uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_263 = new uScriptAct_Destroy( );
     GameObject[] logic_uScriptAct_Destroy_Target_263 = new GameObject[] {};
@@ -687,7 +687,7 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_LoadAudioClip_Out_271 = true;
     uScriptAct_PlaySound logic_uScriptAct_PlaySound_uScriptAct_PlaySound_273 = new uScriptAct_PlaySound( );
     GameObject[] logic_uScriptAct_PlaySound_target_273 = new GameObject[] {};
-    System.Single logic_uScriptAct_PlaySound_volume_273 = (float)1;
+    System.Single logic_uScriptAct_PlaySound_volume_273 = 1;
     bool logic_uScriptAct_PlaySound_Out_273 = true;
     uScriptAct_PlayAnimation logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_275 = new uScriptAct_PlayAnimation( );
     GameObject[] logic_uScriptAct_PlayAnimation_Target_275 = new GameObject[] {};
@@ -699,7 +699,7 @@ public partial class Health : uScriptLogic {
     /// </summary>
     System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_275 = (float)0.8;
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_275 = UnityEngine.WrapMode.Once;
-    bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_275 = (bool)true;
+    bool logic_uScriptAct_PlayAnimation_StopOtherAnimations_275 = true;
     bool logic_uScriptAct_PlayAnimation_Out_275 = true;
     uScriptAct_StopAnimation logic_uScriptAct_StopAnimation_uScriptAct_StopAnimation_277 = new uScriptAct_StopAnimation( );
     GameObject[] logic_uScriptAct_StopAnimation_Target_277 = new GameObject[] {};
@@ -714,7 +714,7 @@ public partial class Health : uScriptLogic {
     /// A 0.1-second pause gives the stop one frame or more to take effect before the next step.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_278 = (float)0.1;
-    bool logic_uScriptAct_Delay_Immediate_278 = (bool)true;
+    bool logic_uScriptAct_Delay_Immediate_278 = true;
     bool logic_uScriptAct_Delay_AfterDelay_278 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_280 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_280 = new GameObject[] {};
@@ -749,8 +749,8 @@ public partial class Health : uScriptLogic {
     /// <summary>
     /// Four-second wait used before a toggle.
     /// </summary>
-    System.Single logic_uScriptAct_Delay_Duration_295 = (float)4;
-    bool logic_uScriptAct_Delay_Immediate_295 = (bool)true;
+    System.Single logic_uScriptAct_Delay_Duration_295 = 4;
+    bool logic_uScriptAct_Delay_Immediate_295 = true;
     bool logic_uScriptAct_Delay_AfterDelay_295 = true;
     uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_297 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_297 = new GameObject[] {};

@@ -31,7 +31,7 @@ public partial class Health : uScriptLogic
          {
             // GetComponent is used here, never AddComponent. Detaching must not add a trigger
             // component to an object that is being left.
-            uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_58_UnityEngine_GameObject_previous).GetComponent<uScript_Triggers>();
+            uScript_Triggers component = local_58_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
             // If the old object never received the component, no handlers were attached to it, and
             // skipping is correct. Removing a delegate that was never added does nothing in C#.
             if ( null != component )
@@ -51,10 +51,10 @@ public partial class Health : uScriptLogic
             {
                // The object is given a uScript_Triggers component when it has none. This makes
                // sure TimesToTrigger and the handlers always have something to attach to.
-               uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_58_UnityEngine_GameObject).GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                if ( null == component )
                {
-                  component = ( uScript_Triggers )(( GameObject )local_58_UnityEngine_GameObject).AddComponent<uScript_Triggers>();
+                  component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                }
                if ( null != component )
                {
@@ -67,10 +67,10 @@ public partial class Health : uScriptLogic
             {
                // The component is looked up a second time. This lookup can never add a second
                // instance, because the block above already guaranteed one exists.
-               uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_58_UnityEngine_GameObject).GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                if ( null == component )
                {
-                  component = ( uScript_Triggers )(( GameObject )local_58_UnityEngine_GameObject).AddComponent<uScript_Triggers>();
+                  component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                }
                if ( null != component )
                {
@@ -92,7 +92,7 @@ public partial class Health : uScriptLogic
          {
             // Detach uses GetComponent only, so the old object is not changed when this graph
             // leaves it.
-            uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_61_UnityEngine_GameObject_previous).GetComponent<uScript_Triggers>();
+            uScript_Triggers component = local_61_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
             if ( null != component )
             {
                component.OnEnterTrigger -= this.Instance_OnEnterTrigger_60;
@@ -105,10 +105,10 @@ public partial class Health : uScriptLogic
          if ( null != local_61_UnityEngine_GameObject )
          {
             {
-               uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_61_UnityEngine_GameObject).GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                if ( null == component )
                {
-                  component = ( uScript_Triggers )(( GameObject )local_61_UnityEngine_GameObject).AddComponent<uScript_Triggers>();
+                  component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                }
                if ( null != component )
                {
@@ -118,10 +118,10 @@ public partial class Health : uScriptLogic
                }
             }
             {
-               uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_61_UnityEngine_GameObject).GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                if ( null == component )
                {
-                  component = ( uScript_Triggers )(( GameObject )local_61_UnityEngine_GameObject).AddComponent<uScript_Triggers>();
+                  component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                }
                if ( null != component )
                {
@@ -141,7 +141,7 @@ public partial class Health : uScriptLogic
          if ( null != local_77_UnityEngine_GameObject_previous )
          {
             // Detach uses GetComponent only, so no component is added to the object being left.
-            uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_77_UnityEngine_GameObject_previous).GetComponent<uScript_Triggers>();
+            uScript_Triggers component = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
             if ( null != component )
             {
                component.OnEnterTrigger -= this.Instance_OnEnterTrigger_76;
@@ -154,10 +154,10 @@ public partial class Health : uScriptLogic
          if ( null != local_77_UnityEngine_GameObject )
          {
             {
-               uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_77_UnityEngine_GameObject).GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                if ( null == component )
                {
-                  component = ( uScript_Triggers )(( GameObject )local_77_UnityEngine_GameObject).AddComponent<uScript_Triggers>();
+                  component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                }
                if ( null != component )
                {
@@ -166,10 +166,10 @@ public partial class Health : uScriptLogic
                }
             }
             {
-               uScript_Triggers component = ( uScript_Triggers )(( GameObject )local_77_UnityEngine_GameObject).GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                if ( null == component )
                {
-                  component = ( uScript_Triggers )(( GameObject )local_77_UnityEngine_GameObject).AddComponent<uScript_Triggers>();
+                  component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                }
                if ( null != component )
                {
@@ -255,10 +255,10 @@ public partial class Health : uScriptLogic
          {
             // The owner gets a uScript_Triggers component if it has none, so TimesToTrigger can be
             // set on it.
-            uScript_Triggers component = ( uScript_Triggers )owner_Connection_17.GetComponent<uScript_Triggers>();
+            uScript_Triggers component = owner_Connection_17.GetComponent<uScript_Triggers>();
             if ( null == component )
             {
-               component = ( uScript_Triggers )owner_Connection_17.AddComponent<uScript_Triggers>();
+               component = owner_Connection_17.AddComponent<uScript_Triggers>();
             }
             if ( null != component )
             {
@@ -269,10 +269,10 @@ public partial class Health : uScriptLogic
          }
          {
             // This lookup finds the component made just above, so no duplicate is added.
-            uScript_Triggers component = ( uScript_Triggers )owner_Connection_17.GetComponent<uScript_Triggers>();
+            uScript_Triggers component = owner_Connection_17.GetComponent<uScript_Triggers>();
             if ( null == component )
             {
-               component = ( uScript_Triggers )owner_Connection_17.AddComponent<uScript_Triggers>();
+               component = owner_Connection_17.AddComponent<uScript_Triggers>();
             }
             if ( null != component )
             {
@@ -286,10 +286,10 @@ public partial class Health : uScriptLogic
          {
             // The collision component is separate from the trigger one. It is added to the owner
             // if missing, so collision events reach this graph as well as trigger events.
-            uScript_Collision component = ( uScript_Collision )owner_Connection_17.GetComponent<uScript_Collision>();
+            uScript_Collision component = owner_Connection_17.GetComponent<uScript_Collision>();
             if ( null == component )
             {
-               component = ( uScript_Collision )owner_Connection_17.AddComponent<uScript_Collision>();
+               component = owner_Connection_17.AddComponent<uScript_Collision>();
             }
             if ( null != component )
             {

@@ -171,14 +171,14 @@ public partial class Health : uScriptLogic
     /// <summary>
     /// The three health flags all start false, so a fresh instance begins with no health lost.
     /// </summary>
-    System.Boolean local_Health_3gone_System_Boolean = (bool)false;
-    System.Boolean local_Health1gone_System_Boolean = (bool)false;
-    System.Boolean local_Health2gone_System_Boolean = (bool)false;
+    System.Boolean local_Health_3gone_System_Boolean = false;
+    System.Boolean local_Health1gone_System_Boolean = false;
+    System.Boolean local_Health2gone_System_Boolean = false;
     /// <summary>
     /// The multiplier starts at 0 rather than 1, so any product taken before it is first set comes
     /// out as 0.
     /// </summary>
-    System.Int32 local_Multiplier_System_Int32 = (int)0;
+    System.Int32 local_Multiplier_System_Int32 = 0;
     /// <summary>
     /// Stays null until a skin is assigned. GUI drawing that runs before then gets no custom skin.
     /// </summary>
@@ -187,237 +187,237 @@ public partial class Health : uScriptLogic
     /// <summary>
     /// An integer local that starts at 0. Use the name exactly as written.
     /// </summary>
-    System.Int32 local_Whattogetyoumadman_System_Int32 = (int)0;
+    System.Int32 local_Whattogetyoumadman_System_Int32 = 0;
     UnityEngine.GameObject owner_Connection_17 = null;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_0 = (bool)false;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_2 = (bool)false;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_4 = (bool)false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_0 = false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_2 = false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_4 = false;
     /// <summary>
     /// Destroy delays here and at 175, 263, 283 and 291 are all 0. With a zero delay, removal
     /// happens with no added wait.
     /// </summary>
-    System.Single logic_uScriptAct_Destroy_DelayTime_8 = (float)0.0f;
+    System.Single logic_uScriptAct_Destroy_DelayTime_8 = 0.0f;
     /// <summary>
     /// Node 8 does not wait a tick, and neither do 283 or 291. Only node 263 sets WaitOneTick to
     /// true, so it alone waits a tick before destroying. Keep that difference in mind before making
     /// these uniform.
     /// </summary>
-    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_8 = (bool)false;
-    System.Boolean logic_uScriptAct_SetBool_Target_10 = (bool)false;
-    System.Boolean logic_uScriptAct_SetBool_Target_11 = (bool)false;
-    System.Boolean logic_uScriptAct_SetBool_Target_12 = (bool)false;
-    System.Single logic_uScriptAct_Destroy_DelayTime_13 = (float)0.0f;
-    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_13 = (bool)false;
-    System.Single logic_uScriptAct_DestroyComponent_DelayTime_20 = (float)0.0f;
+    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_8 = false;
+    System.Boolean logic_uScriptAct_SetBool_Target_10 = false;
+    System.Boolean logic_uScriptAct_SetBool_Target_11 = false;
+    System.Boolean logic_uScriptAct_SetBool_Target_12 = false;
+    System.Single logic_uScriptAct_Destroy_DelayTime_13 = 0.0f;
+    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_13 = false;
+    System.Single logic_uScriptAct_DestroyComponent_DelayTime_20 = 0.0f;
     UnityEngine.GUISkin logic_uScriptAct_GUISetSkin_skin_22 = null;
     /// <summary>
     /// Every AddInt node has both an integer and a float result. Downstream links read whichever
     /// one matches their type, so keep both when editing.
     /// </summary>
-    System.Int32 logic_uScriptAct_AddInt_IntResult_25 = (int)0;
-    System.Single logic_uScriptAct_AddInt_FloatResult_25 = (float)0.0f;
+    System.Int32 logic_uScriptAct_AddInt_IntResult_25 = 0;
+    System.Single logic_uScriptAct_AddInt_FloatResult_25 = 0.0f;
     /// <summary>
     /// Starts as the empty string. It holds the joined text only after node 32 runs.
     /// </summary>
-    System.String logic_uScriptAct_Concatenate_Result_32 = (string)"";
+    System.String logic_uScriptAct_Concatenate_Result_32 = "";
     UnityEngine.Texture logic_uScriptAct_GUILabel_Texture_39 = null;
     UnityEngine.GUISkin logic_uScriptAct_LoadGUISkin_asset_43 = null;
     UnityEngine.GUISkin logic_uScriptAct_GUISetSkin_skin_54 = null;
     UnityEngine.GUISkin logic_uScriptAct_LoadGUISkin_asset_55 = null;
     UnityEngine.Texture logic_uScriptAct_GUILabel_Texture_57 = null;
-    System.Int32 logic_uScriptAct_AddInt_IntResult_62 = (int)0;
-    System.Single logic_uScriptAct_AddInt_FloatResult_62 = (float)0.0f;
-    System.Int32 logic_uScriptAct_AddInt_IntResult_66 = (int)0;
-    System.Single logic_uScriptAct_AddInt_FloatResult_66 = (float)0.0f;
-    System.Int32 logic_uScriptCon_CompareInt_A_68 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_A_71 = (int)0;
-    System.Int32 logic_uScriptAct_AddInt_IntResult_74 = (int)0;
-    System.Single logic_uScriptAct_AddInt_FloatResult_74 = (float)0.0f;
+    System.Int32 logic_uScriptAct_AddInt_IntResult_62 = 0;
+    System.Single logic_uScriptAct_AddInt_FloatResult_62 = 0.0f;
+    System.Int32 logic_uScriptAct_AddInt_IntResult_66 = 0;
+    System.Single logic_uScriptAct_AddInt_FloatResult_66 = 0.0f;
+    System.Int32 logic_uScriptCon_CompareInt_A_68 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_A_71 = 0;
+    System.Int32 logic_uScriptAct_AddInt_IntResult_74 = 0;
+    System.Single logic_uScriptAct_AddInt_FloatResult_74 = 0.0f;
     System.Int32 logic_uScriptAct_SetInt_Target_78 = default(System.Int32);
     /// <summary>
     /// IgnoreChildren is true on every Toggle node except 297. Those nodes act on the target object
     /// alone and leave its children as they are.
     /// </summary>
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_81 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_83 = (bool)true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_81 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_83 = true;
     /// <summary>
     /// DrivenDelay is false on every Delay node. Each delay counts down on its own, with no need
     /// for a signal on each frame to advance it.
     /// </summary>
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_85 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_86 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_88 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_89 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_91 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_92 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_94 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_96 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_97 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_99 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_85 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_86 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_88 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_89 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_91 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_92 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_94 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_96 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_97 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_99 = true;
     /// <summary>
     /// Node 101 writes the constant 0 into its target. That makes it the reset point for whatever
     /// integer it is wired to.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetInt_Value_101 = (int)0;
+    System.Int32 logic_uScriptAct_SetInt_Value_101 = 0;
     System.Int32 logic_uScriptAct_SetInt_Target_101 = default(System.Int32);
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_103 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_105 = (bool)true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_103 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_105 = true;
     /// <summary>
     /// Default leaves the clip's own wrap setting in effect instead of forcing Loop or Once.
     /// </summary>
     UnityEngine.WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_107 = UnityEngine.WrapMode.Default;
-    System.Int32 logic_uScriptCon_CompareInt_A_113 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_113 = (int)0;
+    System.Int32 logic_uScriptCon_CompareInt_A_113 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_B_113 = 0;
     System.Int32 logic_uScriptAct_SetInt_Target_114 = default(System.Int32);
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_117 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_118 = (bool)false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_117 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_118 = false;
     /// <summary>
     /// Every MoveToLocation node (119, 167, 186, 203, 249, 260) uses a totalTime of 2. Changing one
     /// of them leaves the others at 2, so moves meant to finish together would no longer match.
     /// </summary>
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_119 = (float)2f;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_119 = 2f;
     /// <summary>
     /// With asOffset false, the target is an absolute position rather than a shift from where the
     /// object currently is. The same holds at 259.
     /// </summary>
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_122 = (bool)false;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_122 = false;
     UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_124 = null;
     /// <summary>
     /// GetLocal false reads world-space values, which matches the absolute moves above. The same
     /// holds at 294.
     /// </summary>
-    System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_124 = (bool)false;
+    System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_124 = false;
     /// <summary>
     /// These outputs are placeholders. The node overwrites them each time it runs, so their
     /// starting values matter only if they are read before that node has fired.
     /// </summary>
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_124 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_124 = new Quaternion( (float)0, (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_124 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Forward_124 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_124 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_124 = new Vector3( (float)0, (float)0, (float)0 );
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_124 = new Vector3(0, 0, 0);
+    UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_124 = new Quaternion(0, 0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_124 = new Vector3(0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Forward_124 = new Vector3(0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_124 = new Vector3(0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_124 = new Vector3(0, 0, 0);
     UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_129 = null;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_134 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_137 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_144 = (bool)false;
-    System.Int32 logic_uScriptCon_CompareInt_A_146 = (int)0;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_147 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_148 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_150 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_151 = (bool)true;
-    System.Boolean logic_uScriptAct_SetBool_Target_153 = (bool)false;
-    System.Boolean logic_uScriptCon_CompareBool_Bool_155 = (bool)false;
-    System.Boolean logic_uScriptAct_SetBool_Target_157 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_158 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_134 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_137 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_144 = false;
+    System.Int32 logic_uScriptCon_CompareInt_A_146 = 0;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_147 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_148 = true;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_150 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_151 = true;
+    System.Boolean logic_uScriptAct_SetBool_Target_153 = false;
+    System.Boolean logic_uScriptCon_CompareBool_Bool_155 = false;
+    System.Boolean logic_uScriptAct_SetBool_Target_157 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_158 = true;
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_161 = null;
     /// <summary>
     /// Sounds at 161, 252, 262 and 273 all play once, because loop is false.
     /// </summary>
-    System.Boolean logic_uScriptAct_PlaySound_loop_161 = (bool)false;
+    System.Boolean logic_uScriptAct_PlaySound_loop_161 = false;
     UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_162 = null;
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_167 = (float)2f;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_169 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_170 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_171 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_172 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_173 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_176 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_178 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_179 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_181 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_183 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_184 = (bool)false;
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_186 = (float)2f;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_190 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_192 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_193 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_195 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_197 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_199 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_202 = (bool)false;
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_203 = (float)2f;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_204 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_206 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_207 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_208 = (bool)false;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_167 = 2f;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_169 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_170 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_171 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_172 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_173 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_176 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_178 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_179 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_181 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_183 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_184 = false;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_186 = 2f;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_190 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_192 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_193 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_195 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_197 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_199 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_202 = false;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_203 = 2f;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_204 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_206 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_207 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_208 = false;
     System.Boolean logic_uScriptAct_SetBool_Target_211 = default(System.Boolean);
-    System.Boolean logic_uScriptAct_SetBool_Target_215 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_225 = (bool)true;
-    System.Int32 logic_uScriptCon_CompareInt_A_226 = (int)0;
-    System.Int32 logic_uScriptCon_CompareInt_B_226 = (int)0;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_228 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_229 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_230 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_231 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_232 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_233 = (bool)false;
-    System.Int32 logic_uScriptAct_AddInt_IntResult_234 = (int)0;
-    System.Single logic_uScriptAct_AddInt_FloatResult_234 = (float)0.0f;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_235 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_237 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_239 = (bool)true;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_240 = (bool)false;
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_249 = (float)2f;
+    System.Boolean logic_uScriptAct_SetBool_Target_215 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_225 = true;
+    System.Int32 logic_uScriptCon_CompareInt_A_226 = 0;
+    System.Int32 logic_uScriptCon_CompareInt_B_226 = 0;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_228 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_229 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_230 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_231 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_232 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_233 = false;
+    System.Int32 logic_uScriptAct_AddInt_IntResult_234 = 0;
+    System.Single logic_uScriptAct_AddInt_FloatResult_234 = 0.0f;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_235 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_237 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_239 = true;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_240 = false;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_249 = 2f;
     /// <summary>
     /// Unlike other Toggle nodes, StopOtherAnimations is false here. The animation at 250 plays
     /// alongside any clip already running instead of cutting it off.
     /// </summary>
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_250 = (bool)false;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_250 = false;
     UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_251 = null;
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_252 = null;
-    System.Boolean logic_uScriptAct_PlaySound_loop_252 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_255 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_256 = (bool)false;
+    System.Boolean logic_uScriptAct_PlaySound_loop_252 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_255 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_256 = false;
     UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_258 = null;
-    System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_258 = (bool)false;
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_258 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_258 = new Quaternion( (float)0, (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_258 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Forward_258 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_258 = new Vector3( (float)0, (float)0, (float)0 );
-    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_258 = new Vector3( (float)0, (float)0, (float)0 );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_259 = (bool)false;
-    System.Single logic_uScriptAct_MoveToLocation_totalTime_260 = (float)2f;
+    System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_258 = false;
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Position_258 = new Vector3(0, 0, 0);
+    UnityEngine.Quaternion logic_uScriptAct_GetPositionAndRotation_Rotation_258 = new Quaternion(0, 0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_EulerAngles_258 = new Vector3(0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Forward_258 = new Vector3(0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Up_258 = new Vector3(0, 0, 0);
+    UnityEngine.Vector3 logic_uScriptAct_GetPositionAndRotation_Right_258 = new Vector3(0, 0, 0);
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_259 = false;
+    System.Single logic_uScriptAct_MoveToLocation_totalTime_260 = 2f;
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_262 = null;
-    System.Boolean logic_uScriptAct_PlaySound_loop_262 = (bool)false;
-    System.Single logic_uScriptAct_Destroy_DelayTime_263 = (float)0.0f;
-    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_263 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_264 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_267 = (bool)true;
+    System.Boolean logic_uScriptAct_PlaySound_loop_262 = false;
+    System.Single logic_uScriptAct_Destroy_DelayTime_263 = 0.0f;
+    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_263 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_264 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_267 = true;
     UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_271 = null;
     UnityEngine.AudioClip logic_uScriptAct_PlaySound_audioClip_273 = null;
-    System.Boolean logic_uScriptAct_PlaySound_loop_273 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_278 = (bool)false;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_280 = (bool)true;
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_282 = (bool)true;
-    System.Single logic_uScriptAct_Destroy_DelayTime_283 = (float)0.0f;
-    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_283 = (bool)false;
+    System.Boolean logic_uScriptAct_PlaySound_loop_273 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_278 = false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_280 = true;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_282 = true;
+    System.Single logic_uScriptAct_Destroy_DelayTime_283 = 0.0f;
+    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_283 = false;
     /// <summary>
     /// ConvertVariable fills one output per type from a single input. These zeros, the empty string
     /// and the zero vector hold only until node 287 runs.
     /// </summary>
-    System.Int32 logic_uScriptAct_ConvertVariable_IntValue_287 = (int)0;
-    System.Int64 logic_uScriptAct_ConvertVariable_Int64Value_287 = (long)0;
-    System.Single logic_uScriptAct_ConvertVariable_FloatValue_287 = (float)0.0f;
-    System.String logic_uScriptAct_ConvertVariable_StringValue_287 = (string)"";
-    System.Boolean logic_uScriptAct_ConvertVariable_BooleanValue_287 = (bool)false;
-    UnityEngine.Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_287 = new Vector3( (float)0, (float)0, (float)0 );
-    System.Int32 logic_uScriptAct_AddInt_IntResult_288 = (int)0;
-    System.Single logic_uScriptAct_AddInt_FloatResult_288 = (float)0.0f;
-    System.Single logic_uScriptAct_Destroy_DelayTime_291 = (float)0.0f;
-    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_291 = (bool)false;
-    System.Boolean logic_uScriptAct_Delay_DrivenDelay_295 = (bool)false;
+    System.Int32 logic_uScriptAct_ConvertVariable_IntValue_287 = 0;
+    System.Int64 logic_uScriptAct_ConvertVariable_Int64Value_287 = 0;
+    System.Single logic_uScriptAct_ConvertVariable_FloatValue_287 = 0.0f;
+    System.String logic_uScriptAct_ConvertVariable_StringValue_287 = "";
+    System.Boolean logic_uScriptAct_ConvertVariable_BooleanValue_287 = false;
+    UnityEngine.Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_287 = new Vector3(0, 0, 0);
+    System.Int32 logic_uScriptAct_AddInt_IntResult_288 = 0;
+    System.Single logic_uScriptAct_AddInt_FloatResult_288 = 0.0f;
+    System.Single logic_uScriptAct_Destroy_DelayTime_291 = 0.0f;
+    System.Boolean logic_uScriptAct_Destroy_WaitOneTick_291 = false;
+    System.Boolean logic_uScriptAct_Delay_DrivenDelay_295 = false;
     /// <summary>
     /// This is the only Toggle with IgnoreChildren false, so node 297 also acts on the target's
     /// children.
     /// </summary>
-    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_297 = (bool)false;
+    System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_297 = false;
     /// <summary>
     /// TimesToTrigger is 1 here and at 343, 345 and 347. Each of these events fires one time, and
     /// later contacts are not acted on.
     /// </summary>
-    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_14 = (int)1;
+    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_14 = 1;
     UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_14 = null;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_16 = null;
     /// <summary>
@@ -432,16 +432,16 @@ public partial class Health : uScriptLogic
     /// <summary>
     /// The GUIChanged flags at 338 and 340 start false. They are set by their own GUI events.
     /// </summary>
-    System.Boolean event_UnityEngine_GameObject_GUIChanged_40 = (bool)false;
+    System.Boolean event_UnityEngine_GameObject_GUIChanged_40 = false;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_40 = null;
-    System.Boolean event_UnityEngine_GameObject_GUIChanged_51 = (bool)false;
+    System.Boolean event_UnityEngine_GameObject_GUIChanged_51 = false;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_51 = null;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_53 = null;
-    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_59 = (int)1;
+    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_59 = 1;
     UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_59 = null;
-    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_60 = (int)1;
+    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_60 = 1;
     UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_60 = null;
-    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_76 = (int)1;
+    System.Int32 event_UnityEngine_GameObject_TimesToTrigger_76 = 1;
     UnityEngine.GameObject event_UnityEngine_GameObject_GameObject_76 = null;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_80 = null;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_102 = null;

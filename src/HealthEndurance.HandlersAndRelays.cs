@@ -1036,7 +1036,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_OnEnterCollision_18()
    {
       local_19_UnityEngine_GameObject = event_UnityEngine_GameObject_GameObject_18 ;
-      if ( ( UnityEngine . GameObject ) local_19_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_19_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_19_UnityEngine_GameObject_previous != local_19_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_19_UnityEngine_GameObject_previous = local_19_UnityEngine_GameObject ;
       }
@@ -1184,7 +1184,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_20()
    {
       System . Collections . Generic . List < GameObject > local_232_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_19_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_19_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_19_UnityEngine_GameObject_previous != local_19_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_19_UnityEngine_GameObject_previous = local_19_UnityEngine_GameObject ;
       }
@@ -1316,7 +1316,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_8()
    {
       System . Collections . Generic . List < GameObject > local_233_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_6_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_6_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject ;
       }
@@ -1334,7 +1334,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_13()
    {
       System . Collections . Generic . List < GameObject > local_234_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_7_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_7_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_7_UnityEngine_GameObject_previous != local_7_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_7_UnityEngine_GameObject_previous = local_7_UnityEngine_GameObject ;
       }
@@ -1352,7 +1352,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_263()
    {
       System . Collections . Generic . List < GameObject > local_235_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_9_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_9_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_9_UnityEngine_GameObject_previous != local_9_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_9_UnityEngine_GameObject_previous = local_9_UnityEngine_GameObject ;
       }
@@ -1370,17 +1370,17 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_283()
    {
       System . Collections . Generic . List < GameObject > local_236_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_6_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_6_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject ;
       }
       local_236_UnityEngine_GameObject_previous_temp . Add ( local_6_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_7_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_7_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_7_UnityEngine_GameObject_previous != local_7_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_7_UnityEngine_GameObject_previous = local_7_UnityEngine_GameObject ;
       }
       local_236_UnityEngine_GameObject_previous_temp . Add ( local_7_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_9_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_9_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_9_UnityEngine_GameObject_previous != local_9_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_9_UnityEngine_GameObject_previous = local_9_UnityEngine_GameObject ;
       }
@@ -1600,22 +1600,22 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_81()
    {
       System . Collections . Generic . List < GameObject > local_237_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_82_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_82_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject ;
       }
       local_237_UnityEngine_GameObject_previous_temp . Add ( local_82_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_168_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_168_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_168_UnityEngine_GameObject_previous != local_168_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_168_UnityEngine_GameObject_previous = local_168_UnityEngine_GameObject ;
       }
       local_237_UnityEngine_GameObject_previous_temp . Add ( local_168_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_188_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_188_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_188_UnityEngine_GameObject_previous != local_188_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_188_UnityEngine_GameObject_previous = local_188_UnityEngine_GameObject ;
       }
       local_237_UnityEngine_GameObject_previous_temp . Add ( local_188_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_224_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_224_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_224_UnityEngine_GameObject_previous != local_224_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_224_UnityEngine_GameObject_previous = local_224_UnityEngine_GameObject ;
       }
@@ -1642,7 +1642,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_83()
    {
       System . Collections . Generic . List < GameObject > local_238_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_84_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_84_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_84_UnityEngine_GameObject_previous != local_84_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_84_UnityEngine_GameObject_previous = local_84_UnityEngine_GameObject ;
       }
@@ -1689,7 +1689,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_86()
    {
       System . Collections . Generic . List < GameObject > local_239_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_87_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_87_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_87_UnityEngine_GameObject_previous != local_87_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_87_UnityEngine_GameObject_previous = local_87_UnityEngine_GameObject ;
       }
@@ -1736,7 +1736,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_89()
    {
       System . Collections . Generic . List < GameObject > local_240_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_90_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_90_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_90_UnityEngine_GameObject_previous != local_90_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_90_UnityEngine_GameObject_previous = local_90_UnityEngine_GameObject ;
       }
@@ -1783,7 +1783,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_92()
    {
       System . Collections . Generic . List < GameObject > local_241_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_93_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_93_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_93_UnityEngine_GameObject_previous = local_93_UnityEngine_GameObject ;
       }
@@ -1830,7 +1830,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_97()
    {
       System . Collections . Generic . List < GameObject > local_242_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_95_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_95_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_95_UnityEngine_GameObject_previous != local_95_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_95_UnityEngine_GameObject_previous = local_95_UnityEngine_GameObject ;
       }
@@ -1876,7 +1876,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_99()
    {
       System . Collections . Generic . List < GameObject > local_243_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_98_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_98_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_98_UnityEngine_GameObject_previous != local_98_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_98_UnityEngine_GameObject_previous = local_98_UnityEngine_GameObject ;
       }
@@ -1893,7 +1893,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_165()
    {
       System . Collections . Generic . List < GameObject > local_244_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_166_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_166_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_166_UnityEngine_GameObject_previous != local_166_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_166_UnityEngine_GameObject_previous = local_166_UnityEngine_GameObject ;
       }
@@ -1909,7 +1909,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_167()
    {
       System . Collections . Generic . List < GameObject > local_245_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_166_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_166_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_166_UnityEngine_GameObject_previous != local_166_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_166_UnityEngine_GameObject_previous = local_166_UnityEngine_GameObject ;
       }
@@ -1938,7 +1938,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_161()
    {
       System . Collections . Generic . List < GameObject > local_246_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_164_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_164_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_164_UnityEngine_GameObject_previous != local_164_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_164_UnityEngine_GameObject_previous = local_164_UnityEngine_GameObject ;
       }
@@ -1966,7 +1966,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_169()
    {
       System . Collections . Generic . List < GameObject > local_247_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_174_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_174_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_174_UnityEngine_GameObject_previous != local_174_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_174_UnityEngine_GameObject_previous = local_174_UnityEngine_GameObject ;
       }
@@ -2013,7 +2013,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_171()
    {
       System . Collections . Generic . List < GameObject > local_248_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_175_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_175_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_175_UnityEngine_GameObject_previous != local_175_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_175_UnityEngine_GameObject_previous = local_175_UnityEngine_GameObject ;
       }
@@ -2060,7 +2060,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_172()
    {
       System . Collections . Generic . List < GameObject > local_249_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_177_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_177_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_177_UnityEngine_GameObject_previous != local_177_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_177_UnityEngine_GameObject_previous = local_177_UnityEngine_GameObject ;
       }
@@ -2107,7 +2107,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_176()
    {
       System . Collections . Generic . List < GameObject > local_250_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_180_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_180_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_180_UnityEngine_GameObject_previous != local_180_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_180_UnityEngine_GameObject_previous = local_180_UnityEngine_GameObject ;
       }
@@ -2154,7 +2154,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_181()
    {
       System . Collections . Generic . List < GameObject > local_251_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_257_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_257_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_257_UnityEngine_GameObject_previous != local_257_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_257_UnityEngine_GameObject_previous = local_257_UnityEngine_GameObject ;
       }
@@ -2200,7 +2200,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_179()
    {
       System . Collections . Generic . List < GameObject > local_252_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_182_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_182_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_182_UnityEngine_GameObject_previous != local_182_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_182_UnityEngine_GameObject_previous = local_182_UnityEngine_GameObject ;
       }
@@ -2217,7 +2217,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_225()
    {
       System . Collections . Generic . List < GameObject > local_253_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_242_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_242_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_242_UnityEngine_GameObject_previous != local_242_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_242_UnityEngine_GameObject_previous = local_242_UnityEngine_GameObject ;
       }
@@ -2264,7 +2264,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_228()
    {
       System . Collections . Generic . List < GameObject > local_254_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_243_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_243_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_243_UnityEngine_GameObject_previous != local_243_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_243_UnityEngine_GameObject_previous = local_243_UnityEngine_GameObject ;
       }
@@ -2311,7 +2311,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_229()
    {
       System . Collections . Generic . List < GameObject > local_255_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_244_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_244_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_244_UnityEngine_GameObject_previous != local_244_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_244_UnityEngine_GameObject_previous = local_244_UnityEngine_GameObject ;
       }
@@ -2358,7 +2358,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_235()
    {
       System . Collections . Generic . List < GameObject > local_256_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_245_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_245_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_245_UnityEngine_GameObject_previous != local_245_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_245_UnityEngine_GameObject_previous = local_245_UnityEngine_GameObject ;
       }
@@ -2405,7 +2405,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_237()
    {
       System . Collections . Generic . List < GameObject > local_257_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_246_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_246_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_246_UnityEngine_GameObject_previous != local_246_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_246_UnityEngine_GameObject_previous = local_246_UnityEngine_GameObject ;
       }
@@ -2451,7 +2451,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_239()
    {
       System . Collections . Generic . List < GameObject > local_258_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_247_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_247_UnityEngine_GameObject_previous != local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_247_UnityEngine_GameObject_previous = local_247_UnityEngine_GameObject ;
       }
@@ -2468,7 +2468,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_248()
    {
       System . Collections . Generic . List < GameObject > local_259_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_247_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_247_UnityEngine_GameObject_previous != local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_247_UnityEngine_GameObject_previous = local_247_UnityEngine_GameObject ;
       }
@@ -2484,7 +2484,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_249()
    {
       System . Collections . Generic . List < GameObject > local_260_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_247_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_247_UnityEngine_GameObject_previous != local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_247_UnityEngine_GameObject_previous = local_247_UnityEngine_GameObject ;
       }
@@ -2508,12 +2508,12 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_137()
    {
       System . Collections . Generic . List < GameObject > local_261_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_132_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_132_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject ;
       }
       local_261_UnityEngine_GameObject_previous_temp . Add ( local_132_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_133_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_133_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_133_UnityEngine_GameObject_previous != local_133_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_133_UnityEngine_GameObject_previous = local_133_UnityEngine_GameObject ;
       }
@@ -2537,12 +2537,12 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_117()
    {
       System . Collections . Generic . List < GameObject > local_262_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_115_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_115_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_115_UnityEngine_GameObject_previous != local_115_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_115_UnityEngine_GameObject_previous = local_115_UnityEngine_GameObject ;
       }
       local_262_UnityEngine_GameObject_previous_temp . Add ( local_115_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_116_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_116_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_116_UnityEngine_GameObject_previous != local_116_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_116_UnityEngine_GameObject_previous = local_116_UnityEngine_GameObject ;
       }
@@ -2558,7 +2558,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_107()
    {
       System . Collections . Generic . List < GameObject > local_263_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_108_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_108_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_108_UnityEngine_GameObject_previous != local_108_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_108_UnityEngine_GameObject_previous = local_108_UnityEngine_GameObject ;
       }
@@ -2569,7 +2569,7 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_124()
    {
-      if ( ( UnityEngine . GameObject ) local_125_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_125_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_125_UnityEngine_GameObject_previous != local_125_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_125_UnityEngine_GameObject_previous = local_125_UnityEngine_GameObject ;
       }
@@ -2593,7 +2593,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_122()
    {
       System . Collections . Generic . List < GameObject > local_264_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_123_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_123_UnityEngine_GameObject_previous != local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_123_UnityEngine_GameObject_previous = local_123_UnityEngine_GameObject ;
       }
@@ -2611,7 +2611,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_127()
    {
       System . Collections . Generic . List < GameObject > local_265_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_123_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_123_UnityEngine_GameObject_previous != local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_123_UnityEngine_GameObject_previous = local_123_UnityEngine_GameObject ;
       }
@@ -2627,7 +2627,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_128()
    {
       System . Collections . Generic . List < GameObject > local_266_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_123_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_123_UnityEngine_GameObject_previous != local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_123_UnityEngine_GameObject_previous = local_123_UnityEngine_GameObject ;
       }
@@ -2656,7 +2656,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_262()
    {
       System . Collections . Generic . List < GameObject > local_267_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_253_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_253_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_253_UnityEngine_GameObject_previous != local_253_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_253_UnityEngine_GameObject_previous = local_253_UnityEngine_GameObject ;
       }
@@ -2696,7 +2696,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_119()
    {
       System . Collections . Generic . List < GameObject > local_268_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_120_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_120_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject ;
       }
@@ -2734,7 +2734,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_250()
    {
       System . Collections . Generic . List < GameObject > local_269_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_279_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_279_UnityEngine_GameObject_previous != local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_279_UnityEngine_GameObject_previous = local_279_UnityEngine_GameObject ;
       }
@@ -2763,7 +2763,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_252()
    {
       System . Collections . Generic . List < GameObject > local_270_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_253_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_253_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_253_UnityEngine_GameObject_previous != local_253_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_253_UnityEngine_GameObject_previous = local_253_UnityEngine_GameObject ;
       }
@@ -2775,7 +2775,7 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_258()
    {
-      if ( ( UnityEngine . GameObject ) local_140_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_140_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_140_UnityEngine_GameObject_previous != local_140_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_140_UnityEngine_GameObject_previous = local_140_UnityEngine_GameObject ;
       }
@@ -2798,12 +2798,12 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_259()
    {
       System . Collections . Generic . List < GameObject > local_271_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_138_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_138_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_138_UnityEngine_GameObject_previous != local_138_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_138_UnityEngine_GameObject_previous = local_138_UnityEngine_GameObject ;
       }
       local_271_UnityEngine_GameObject_previous_temp . Add ( local_138_UnityEngine_GameObject ) ;
-      if ( ( UnityEngine . GameObject ) local_139_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_139_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_139_UnityEngine_GameObject_previous != local_139_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_139_UnityEngine_GameObject_previous = local_139_UnityEngine_GameObject ;
       }
@@ -2820,7 +2820,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_260()
    {
       System . Collections . Generic . List < GameObject > local_272_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_261_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_261_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_261_UnityEngine_GameObject_previous != local_261_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_261_UnityEngine_GameObject_previous = local_261_UnityEngine_GameObject ;
       }
@@ -2868,7 +2868,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_147()
    {
       System . Collections . Generic . List < GameObject > local_273_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_142_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_142_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_142_UnityEngine_GameObject_previous != local_142_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_142_UnityEngine_GameObject_previous = local_142_UnityEngine_GameObject ;
       }
@@ -2892,7 +2892,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_148()
    {
       System . Collections . Generic . List < GameObject > local_274_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_143_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_143_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_143_UnityEngine_GameObject_previous != local_143_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_143_UnityEngine_GameObject_previous = local_143_UnityEngine_GameObject ;
       }
@@ -2957,7 +2957,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_277()
    {
       System . Collections . Generic . List < GameObject > local_275_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_279_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_279_UnityEngine_GameObject_previous != local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_279_UnityEngine_GameObject_previous = local_279_UnityEngine_GameObject ;
       }
@@ -3012,7 +3012,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_280()
    {
       System . Collections . Generic . List < GameObject > local_276_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_279_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_279_UnityEngine_GameObject_previous != local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_279_UnityEngine_GameObject_previous = local_279_UnityEngine_GameObject ;
       }
@@ -3038,7 +3038,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_282()
    {
       System . Collections . Generic . List < GameObject > local_277_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_281_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_281_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_281_UnityEngine_GameObject_previous != local_281_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_281_UnityEngine_GameObject_previous = local_281_UnityEngine_GameObject ;
       }
@@ -3054,7 +3054,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_275()
    {
       System . Collections . Generic . List < GameObject > local_278_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_276_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_276_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_276_UnityEngine_GameObject_previous != local_276_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_276_UnityEngine_GameObject_previous = local_276_UnityEngine_GameObject ;
       }
@@ -3070,7 +3070,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_273()
    {
       System . Collections . Generic . List < GameObject > local_279_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_274_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_274_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_274_UnityEngine_GameObject_previous != local_274_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_274_UnityEngine_GameObject_previous = local_274_UnityEngine_GameObject ;
       }
@@ -3095,7 +3095,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_264()
    {
       System . Collections . Generic . List < GameObject > local_280_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_266_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_266_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_266_UnityEngine_GameObject_previous != local_266_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_266_UnityEngine_GameObject_previous = local_266_UnityEngine_GameObject ;
       }

@@ -25,12 +25,12 @@ public partial class HealthEndurance : uScriptLogic
     /// <summary>
     /// Integer value set to 20 at start.
     /// </summary>
-    private int local_241_System_Int32 = (int)20;
+    private int local_241_System_Int32 = 20;
     /// <summary>
     /// Held as System.Object, not string, so it fits the object array inputs of the concatenate
     /// node. It carries the same "Score: " prefix that the initial display text starts with.
     /// </summary>
-    private System.Object local_47_System_Object = (System.Object)"Score: ";
+    private System.Object local_47_System_Object = "Score: ";
     private string local_LaserBeam_System_String = "LaserBeam";
     /// <summary>
     /// Initial label text, equal to the "Score: " prefix followed by 0. If the prefix in local_47
@@ -53,16 +53,16 @@ public partial class HealthEndurance : uScriptLogic
     /// <summary>
     /// Output flags on every node start true; each node's run sets them to match its result.
     /// </summary>
-    private bool logic_uScriptCon_CompareBool_True_0 = (bool)true;
-    private bool logic_uScriptCon_CompareBool_False_0 = (bool)true;
+    private bool logic_uScriptCon_CompareBool_True_0 = true;
+    private bool logic_uScriptCon_CompareBool_False_0 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_2 = new uScriptCon_CompareBool();
-    private bool logic_uScriptCon_CompareBool_True_2 = (bool)true;
-    private bool logic_uScriptCon_CompareBool_False_2 = (bool)true;
+    private bool logic_uScriptCon_CompareBool_True_2 = true;
+    private bool logic_uScriptCon_CompareBool_False_2 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4 = new uScriptCon_CompareBool();
-    private bool logic_uScriptCon_CompareBool_True_4 = (bool)true;
-    private bool logic_uScriptCon_CompareBool_False_4 = (bool)true;
+    private bool logic_uScriptCon_CompareBool_True_4 = true;
+    private bool logic_uScriptCon_CompareBool_False_4 = true;
     //pointer to script instanced logic node
     private uScriptAct_Destroy logic_uScriptAct_Destroy_uScriptAct_Destroy_8 = new uScriptAct_Destroy( );
     GameObject[] logic_uScriptAct_Destroy_Target_8 = new GameObject[] {};
@@ -187,7 +187,7 @@ public partial class HealthEndurance : uScriptLogic
     /// <summary>
     /// Lowest of the fixed score thresholds: 5, then 10 at node 146, then 15 at node 71.
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_68 = (int)5;
+    System.Int32 logic_uScriptCon_CompareInt_B_68 = 5;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_68 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_68 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_68 = true;
@@ -199,7 +199,7 @@ public partial class HealthEndurance : uScriptLogic
     /// <summary>
     /// Highest fixed threshold at 15, still below HowManyPointsToGet (29).
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_71 = (int)15;
+    System.Int32 logic_uScriptCon_CompareInt_B_71 = 15;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_71 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_71 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_71 = true;
@@ -216,7 +216,7 @@ public partial class HealthEndurance : uScriptLogic
     /// <summary>
     /// Sets the value 1; node 114 holds the same value.
     /// </summary>
-    System.Int32 logic_uScriptAct_SetInt_Value_78 = (int)1;
+    System.Int32 logic_uScriptAct_SetInt_Value_78 = 1;
     System.Boolean logic_uScriptAct_SetInt_Out_78 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_81 = new uScriptAct_Toggle( );
@@ -237,7 +237,7 @@ public partial class HealthEndurance : uScriptLogic
     /// Immediate and AfterDelay are separate output flags; each delay node has both, all starting
     /// at true.
     /// </summary>
-    System.Boolean logic_uScriptAct_Delay_Immediate_85 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_85 = true;
     /// <summary>
     /// Sets no totalTime, unlike its upward partner at 165, so the downward leg uses whatever
     /// duration the node already holds.
@@ -250,7 +250,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_88 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_88 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_88 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_88 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_88 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_89 = new uScriptAct_Toggle( );
@@ -259,7 +259,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_91 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_91 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_91 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_91 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_91 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_92 = new uScriptAct_Toggle( );
@@ -268,12 +268,12 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_94 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_94 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_94 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_94 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_94 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_96 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_96 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_96 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_96 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_96 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_97 = new uScriptAct_Toggle( );
@@ -304,7 +304,7 @@ public partial class HealthEndurance : uScriptLogic
     /// other animations first.
     /// </summary>
     System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_107 = 0.3f;
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_107 = (bool)true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_107 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_107 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_113 = new uScriptCon_CompareInt( );
@@ -316,7 +316,7 @@ public partial class HealthEndurance : uScriptLogic
     System.Boolean logic_uScriptCon_CompareInt_LessThan_113 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetInt logic_uScriptAct_SetInt_uScriptAct_SetInt_114 = new uScriptAct_SetInt( );
-    System.Int32 logic_uScriptAct_SetInt_Value_114 = (int)1;
+    System.Int32 logic_uScriptAct_SetInt_Value_114 = 1;
     System.Boolean logic_uScriptAct_SetInt_Out_114 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_117 = new uScriptAct_Toggle( );
@@ -325,7 +325,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_118 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_118 = 1.0f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_118 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_118 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_118 = true;
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_119 = new uScriptAct_MoveToLocation( );
@@ -335,7 +335,7 @@ public partial class HealthEndurance : uScriptLogic
     /// offsets, and ten times smaller than the 222 at node 260.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_119 = new UnityEngine.Vector3( 0f, 22f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_119 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_119 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Out_119 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_119 = true;
     //pointer to script instanced logic node
@@ -356,7 +356,7 @@ public partial class HealthEndurance : uScriptLogic
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_127 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_127 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_127 = new UnityEngine.Vector3( 0f, 0.2f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_127 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_127 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_127 = 0.3f; /*total seconds for move*/
     System.Boolean logic_uScriptAct_MoveToLocation_Out_127 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_127 = true;
@@ -364,7 +364,7 @@ public partial class HealthEndurance : uScriptLogic
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_128 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_128 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_128 = new UnityEngine.Vector3( 0f, -0.2f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_128 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_128 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_128 = 0.5f; /*total seconds for move*/
     System.Boolean logic_uScriptAct_MoveToLocation_Out_128 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_128 = true;
@@ -379,7 +379,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_134 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_134 = 1.5f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_134 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_134 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_134 = true;
 
     //pointer to script instanced logic node
@@ -389,14 +389,14 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_144 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_144 = 1.0f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_144 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_144 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_144 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_146 = new uScriptCon_CompareInt( );
     /// <summary>
     /// Middle threshold at 10, between node 68 (5) and node 71 (15).
     /// </summary>
-    System.Int32 logic_uScriptCon_CompareInt_B_146 = (int)10;
+    System.Int32 logic_uScriptCon_CompareInt_B_146 = 10;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThan_146 = true;
     System.Boolean logic_uScriptCon_CompareInt_GreaterThanOrEqualTo_146 = true;
     System.Boolean logic_uScriptCon_CompareInt_EqualTo_146 = true;
@@ -413,8 +413,8 @@ public partial class HealthEndurance : uScriptLogic
     bool logic_uScriptAct_Toggle_Out_148 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_150 = new uScriptCon_CompareBool();
-    System.Boolean logic_uScriptCon_CompareBool_True_150 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareBool_False_150 = (bool)true;
+    System.Boolean logic_uScriptCon_CompareBool_True_150 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_150 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_151 = new uScriptAct_Toggle( );
     GameObject[] logic_uScriptAct_Toggle_Target_151 = new GameObject[] {};
@@ -426,8 +426,8 @@ public partial class HealthEndurance : uScriptLogic
     System.Boolean logic_uScriptAct_SetBool_SetFalse_153 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_155 = new uScriptCon_CompareBool();
-    System.Boolean logic_uScriptCon_CompareBool_True_155 = (bool)true;
-    System.Boolean logic_uScriptCon_CompareBool_False_155 = (bool)true;
+    System.Boolean logic_uScriptCon_CompareBool_True_155 = true;
+    System.Boolean logic_uScriptCon_CompareBool_False_155 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_157 = new uScriptAct_SetBool( );
     System.Boolean logic_uScriptAct_SetBool_Out_157 = true;
@@ -453,7 +453,7 @@ public partial class HealthEndurance : uScriptLogic
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_165 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_165 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_165 = new UnityEngine.Vector3( 0f, 0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_165 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_165 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_165 = 1.26f; /*total seconds for move*/
     System.Boolean logic_uScriptAct_MoveToLocation_Out_165 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_165 = true;
@@ -461,7 +461,7 @@ public partial class HealthEndurance : uScriptLogic
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_167 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_167 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_167 = new UnityEngine.Vector3( 0f, -0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_167 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_167 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Out_167 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_167 = true;
     //pointer to script instanced logic node
@@ -471,7 +471,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_170 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_170 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_170 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_170 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_170 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_171 = new uScriptAct_Toggle( );
@@ -484,7 +484,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_173 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_173 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_173 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_173 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_173 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_176 = new uScriptAct_Toggle( );
@@ -493,7 +493,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_178 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_178 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_178 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_178 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_178 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_179 = new uScriptAct_Toggle( );
@@ -506,18 +506,18 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_183 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_183 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_183 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_183 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_183 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_184 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_184 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_184 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_184 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_184 = true;
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_185 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_185 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_185 = new UnityEngine.Vector3( 0f, 0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_185 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_185 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_185 = 1.26f; /*total seconds for move*/
     System.Boolean logic_uScriptAct_MoveToLocation_Out_185 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_185 = true;
@@ -525,7 +525,7 @@ public partial class HealthEndurance : uScriptLogic
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_186 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_186 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_186 = new UnityEngine.Vector3( 0f, -0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_186 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_186 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Out_186 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_186 = true;
     //pointer to script instanced logic node
@@ -543,36 +543,36 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_195 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_195 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_195 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_195 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_195 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_197 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_197 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_197 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_197 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_197 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_199 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_199 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_199 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_199 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_199 = true;
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_200 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_200 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_200 = new UnityEngine.Vector3( 0f, 0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_200 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_200 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_200 = 1.3f; /*total seconds for move*/
     System.Boolean logic_uScriptAct_MoveToLocation_Out_200 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_200 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_202 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_202 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_202 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_202 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_202 = true;
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_203 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_203 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_203 = new UnityEngine.Vector3( 0f, -0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_203 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_203 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Out_203 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_203 = true;
     //pointer to script instanced logic node
@@ -590,7 +590,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_208 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_208 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_208 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_208 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_208 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_211 = new uScriptAct_SetBool( );
@@ -607,7 +607,7 @@ public partial class HealthEndurance : uScriptLogic
     /// field in the inspector does not change the key written here.
     /// </summary>
     System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_214 = "Level1"; /*Key name*/
-    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_214 = (bool)true;
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_214 = true;
     System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Out_214 = true;
     //pointer to script instanced logic node
     private uScriptAct_SetBool logic_uScriptAct_SetBool_uScriptAct_SetBool_215 = new uScriptAct_SetBool( );
@@ -620,7 +620,7 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_SetPreferenceKeyBool logic_uScriptAct_SetPreferenceKeyBool_uScriptAct_SetPreferenceKeyBool_218 = new uScriptAct_SetPreferenceKeyBool( );
     System.String logic_uScriptAct_SetPreferenceKeyBool_KeyName_218 = System.String.Empty; /*Key name*/
-    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_218 = (bool)true;
+    System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Value_218 = true;
     System.Boolean logic_uScriptAct_SetPreferenceKeyBool_Out_218 = true;
     //pointer to script instanced logic node
     private uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_219 = new uScriptAct_OnInputEventFilter( );
@@ -635,8 +635,8 @@ public partial class HealthEndurance : uScriptLogic
     /// node 254.
     /// </summary>
     System.String logic_uScriptAct_LoadLevel_name_222 = "MainMenu"; /*Has to be in the build paths*/
-    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_222 = (bool)true;
-    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_222 = (bool)true;
+    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_222 = true;
+    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_222 = true;
     System.Boolean logic_uScriptAct_LoadLevel_Out_222 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_225 = new uScriptAct_Toggle( );
@@ -661,22 +661,22 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_230 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_230 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_230 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_230 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_230 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_231 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_231 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_231 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_231 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_231 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_232 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_232 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_232 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_232 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_232 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_233 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_233 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_233 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_233 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_233 = true;
     //pointer to script instanced logic node
     private uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_234 = new uScriptAct_AddInt( );
@@ -698,13 +698,13 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_240 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_240 = 0.25f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_240 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_240 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_240 = true;
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_248 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_248 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_248 = new UnityEngine.Vector3( 0f, 0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_248 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_248 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_248 = 1.26f; /*total seconds for move*/
     System.Boolean logic_uScriptAct_MoveToLocation_Out_248 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_248 = true;
@@ -712,7 +712,7 @@ public partial class HealthEndurance : uScriptLogic
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_249 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_249 = new GameObject[] {};
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_249 = new UnityEngine.Vector3( 0f, -0.25f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_249 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_249 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Out_249 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_249 = true;
     //pointer to script instanced logic node
@@ -742,8 +742,8 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_LoadLevel logic_uScriptAct_LoadLevel_uScriptAct_LoadLevel_254 = new uScriptAct_LoadLevel( );
     System.String logic_uScriptAct_LoadLevel_name_254 = "MainMenu"; /*Has to be in the build paths*/
-    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_254 = (bool)true;
-    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_254 = (bool)true;
+    System.Boolean logic_uScriptAct_LoadLevel_destroyOtherObjects_254 = true;
+    System.Boolean logic_uScriptAct_LoadLevel_blockUntilLoaded_254 = true;
     System.Boolean logic_uScriptAct_LoadLevel_Out_254 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_255 = new uScriptAct_Delay( );
@@ -752,12 +752,12 @@ public partial class HealthEndurance : uScriptLogic
     /// "MainMenu", so the level stays on screen that long before leaving.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_255 = 7.5f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_255 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_255 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_255 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_256 = new uScriptAct_Delay( );
     System.Single logic_uScriptAct_Delay_Duration_256 = 7.5f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_256 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_256 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_256 = true;
     //pointer to script instanced logic node
     private uScriptAct_GetPositionAndRotation logic_uScriptAct_GetPositionAndRotation_uScriptAct_GetPositionAndRotation_258 = new uScriptAct_GetPositionAndRotation( );
@@ -776,7 +776,7 @@ public partial class HealthEndurance : uScriptLogic
     /// Offset of 222 on Y, applied as an offset. It pairs in layout with the 22 at node 119.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_260 = new UnityEngine.Vector3( 0f, 222f, 0f );
-    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_260 = (bool)true;
+    System.Boolean logic_uScriptAct_MoveToLocation_asOffset_260 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Out_260 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_260 = true;
     //pointer to script instanced logic node
@@ -816,7 +816,7 @@ public partial class HealthEndurance : uScriptLogic
     /// <summary>
     /// Stops other animations on the target before "Dead" plays. Node 250 leaves this input unset.
     /// </summary>
-    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_275 = (bool)true;
+    System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_275 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_275 = true;
     //pointer to script instanced logic node
     private uScriptAct_StopAnimation logic_uScriptAct_StopAnimation_uScriptAct_StopAnimation_277 = new uScriptAct_StopAnimation( );
@@ -830,7 +830,7 @@ public partial class HealthEndurance : uScriptLogic
     /// 144 and 1.5 s at 134.
     /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_278 = 0.1f; /*time to delay*/
-    System.Boolean logic_uScriptAct_Delay_Immediate_278 = (bool)true;
+    System.Boolean logic_uScriptAct_Delay_Immediate_278 = true;
     System.Boolean logic_uScriptAct_Delay_AfterDelay_278 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_280 = new uScriptAct_Toggle( );

@@ -42,7 +42,7 @@ public partial class HealthEndurance : uScriptLogic
             // handlers are not removed here, but they cannot fire from a destroyed object.
             if(null != this.local_58_UnityEngine_GameObject_previous)
             {
-                uScript_Triggers component = (uScript_Triggers)this.local_58_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = this.local_58_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
                 // An object without a uScript_Triggers component never had handlers attached, so
                 // there is nothing to remove.
                 if(null != component)
@@ -65,10 +65,10 @@ public partial class HealthEndurance : uScriptLogic
                 // Get-or-add guarantees the object can raise trigger events even if the scene did
                 // not set it up. The component is added to the watched object and stays there
                 // after this graph lets go of it.
-                uScript_Triggers component = (uScript_Triggers)this.local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = this.local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                    component = (uScript_Triggers)this.local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                    component = this.local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
@@ -80,10 +80,10 @@ public partial class HealthEndurance : uScriptLogic
                 }
                 // The same get-or-add again. It finds the component fetched or added just above,
                 // so no second component is created.
-                component = (uScript_Triggers)this.local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                component = this.local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                    component = (uScript_Triggers)this.local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                    component = this.local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
@@ -100,7 +100,7 @@ public partial class HealthEndurance : uScriptLogic
         {
             if(null != this.local_61_UnityEngine_GameObject_previous)
             {
-                uScript_Triggers component = (uScript_Triggers)this.local_61_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = this.local_61_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
                 if(null != component)
                 {
                     component.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(this.Instance_OnEnterTrigger_60);
@@ -113,20 +113,20 @@ public partial class HealthEndurance : uScriptLogic
             if(null != this.local_61_UnityEngine_GameObject)
             {
                 
-                uScript_Triggers component = (uScript_Triggers)this.local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = this.local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                    component = (uScript_Triggers)this.local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                    component = this.local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
                     // The limit is applied at attach time only, as with local_58.
                     component.TimesToTrigger = this.event_UnityEngine_GameObject_TimesToTrigger_60;
                 }
-                component = (uScript_Triggers)this.local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                component = this.local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                    component = (uScript_Triggers)this.local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                    component = this.local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
@@ -144,7 +144,7 @@ public partial class HealthEndurance : uScriptLogic
         {
             if(null != this.local_77_UnityEngine_GameObject_previous)
             {
-                uScript_Triggers component = (uScript_Triggers)this.local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = this.local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
                 if(null != component)
                 {
                     component.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(this.Instance_OnEnterTrigger_76);
@@ -157,10 +157,10 @@ public partial class HealthEndurance : uScriptLogic
             if(null != this.local_77_UnityEngine_GameObject)
             {
                 
-                uScript_Triggers component = (uScript_Triggers)this.local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = this.local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                    component = (uScript_Triggers)this.local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                    component = this.local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
@@ -168,10 +168,10 @@ public partial class HealthEndurance : uScriptLogic
                     // set by an earlier block on the same object.
                     component.TimesToTrigger = this.event_UnityEngine_GameObject_TimesToTrigger_76;
                 }
-                component = (uScript_Triggers)this.local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                component = this.local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                    component = (uScript_Triggers)this.local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                    component = this.local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
@@ -427,10 +427,10 @@ public partial class HealthEndurance : uScriptLogic
         {
             // Get-or-add on the owner, the same as for the watched objects. Trigger and collision
             // events both need their own component on the owner.
-            uScript_Triggers component = (uScript_Triggers)this.owner_Connection_17.GetComponent<uScript_Triggers>();
+            uScript_Triggers component = this.owner_Connection_17.GetComponent<uScript_Triggers>();
             if(null == component)
             {
-                component = (uScript_Triggers)this.owner_Connection_17.AddComponent<uScript_Triggers>();
+                component = this.owner_Connection_17.AddComponent<uScript_Triggers>();
             }
             if(null != component)
             {
@@ -438,10 +438,10 @@ public partial class HealthEndurance : uScriptLogic
                 // when the owner is first hooked.
                 component.TimesToTrigger = this.event_UnityEngine_GameObject_TimesToTrigger_14;
             }
-            component = (uScript_Triggers)this.owner_Connection_17.GetComponent<uScript_Triggers>();
+            component = this.owner_Connection_17.GetComponent<uScript_Triggers>();
             if(null == component)
             {
-                component = (uScript_Triggers)this.owner_Connection_17.AddComponent<uScript_Triggers>();
+                component = this.owner_Connection_17.AddComponent<uScript_Triggers>();
             }
             if(null != component)
             {
@@ -453,10 +453,10 @@ public partial class HealthEndurance : uScriptLogic
             }
             // uScript_Collision is fetched or added on its own, separate from uScript_Triggers. An
             // owner with only one of them still gets both after this runs.
-            uScript_Collision collisionComponent = (uScript_Collision)this.owner_Connection_17.GetComponent<uScript_Collision>();
+            uScript_Collision collisionComponent = this.owner_Connection_17.GetComponent<uScript_Collision>();
             if(null == collisionComponent)
             {
-                collisionComponent = (uScript_Collision)this.owner_Connection_17.AddComponent<uScript_Collision>();
+                collisionComponent = this.owner_Connection_17.AddComponent<uScript_Collision>();
             }
             if(null != collisionComponent)
             {

@@ -8,7 +8,7 @@ public partial class HealthEndurance : uScriptLogic
       // This refreshes the cached previous reference when the bound object has changed, or on
       // every call while events are not registered. The target array below is built from the
       // current field either way, so the cached copy never changes which object gets moved.
-      if ( ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject ;
       }
@@ -27,7 +27,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Cancel_185()
    {
       System . Collections . Generic . List < GameObject > local_206_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject ;
       }
@@ -50,7 +50,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_186()
    {
       System . Collections . Generic . List < GameObject > local_207_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject ;
       }
@@ -62,7 +62,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Cancel_186()
    {
       System . Collections . Generic . List < GameObject > local_208_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject ;
       }
@@ -99,7 +99,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_190()
    {
       System . Collections . Generic . List < GameObject > local_209_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_189_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_189_UnityEngine_GameObject_previous != local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject ;
       }
@@ -111,7 +111,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_190()
    {
       System . Collections . Generic . List < GameObject > local_210_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_189_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_189_UnityEngine_GameObject_previous != local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject ;
       }
@@ -123,7 +123,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_190()
    {
       System . Collections . Generic . List < GameObject > local_211_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_189_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_189_UnityEngine_GameObject_previous != local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject ;
       }
@@ -151,7 +151,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_192()
    {
       System . Collections . Generic . List < GameObject > local_212_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_194_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_194_UnityEngine_GameObject_previous != local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject ;
       }
@@ -163,7 +163,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_192()
    {
       System . Collections . Generic . List < GameObject > local_213_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_194_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_194_UnityEngine_GameObject_previous != local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject ;
       }
@@ -175,7 +175,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_192()
    {
       System . Collections . Generic . List < GameObject > local_214_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_194_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_194_UnityEngine_GameObject_previous != local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject ;
       }
@@ -204,7 +204,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_193()
    {
       System . Collections . Generic . List < GameObject > local_215_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_201_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_201_UnityEngine_GameObject_previous != local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject ;
       }
@@ -216,7 +216,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_193()
    {
       System . Collections . Generic . List < GameObject > local_216_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_201_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_201_UnityEngine_GameObject_previous != local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject ;
       }
@@ -228,7 +228,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_193()
    {
       System . Collections . Generic . List < GameObject > local_217_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_201_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_201_UnityEngine_GameObject_previous != local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject ;
       }
@@ -323,7 +323,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_200()
    {
       System . Collections . Generic . List < GameObject > local_218_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
@@ -339,7 +339,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Cancel_200()
    {
       System . Collections . Generic . List < GameObject > local_219_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
@@ -385,7 +385,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_In_203()
    {
       System . Collections . Generic . List < GameObject > local_220_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
@@ -397,7 +397,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Cancel_203()
    {
       System . Collections . Generic . List < GameObject > local_221_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
@@ -425,7 +425,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_204()
    {
       System . Collections . Generic . List < GameObject > local_222_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_196_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_196_UnityEngine_GameObject_previous != local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject ;
       }
@@ -437,7 +437,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_204()
    {
       System . Collections . Generic . List < GameObject > local_223_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_196_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_196_UnityEngine_GameObject_previous != local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject ;
       }
@@ -449,7 +449,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_204()
    {
       System . Collections . Generic . List < GameObject > local_224_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_196_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_196_UnityEngine_GameObject_previous != local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject ;
       }
@@ -476,7 +476,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_206()
    {
       System . Collections . Generic . List < GameObject > local_225_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_205_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_205_UnityEngine_GameObject_previous != local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject ;
       }
@@ -488,7 +488,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_206()
    {
       System . Collections . Generic . List < GameObject > local_226_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_205_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_205_UnityEngine_GameObject_previous != local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject ;
       }
@@ -500,7 +500,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_206()
    {
       System . Collections . Generic . List < GameObject > local_227_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_205_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_205_UnityEngine_GameObject_previous != local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject ;
       }
@@ -528,7 +528,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_207()
    {
       System . Collections . Generic . List < GameObject > local_228_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_191_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_191_UnityEngine_GameObject_previous != local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject ;
       }
@@ -540,7 +540,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOff_207()
    {
       System . Collections . Generic . List < GameObject > local_229_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_191_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_191_UnityEngine_GameObject_previous != local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject ;
       }
@@ -552,7 +552,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_Toggle_207()
    {
       System . Collections . Generic . List < GameObject > local_230_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_191_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_191_UnityEngine_GameObject_previous != local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject ;
       }
@@ -755,7 +755,7 @@ public partial class HealthEndurance : uScriptLogic
    private void Relay_TurnOn_225()
    {
       System . Collections . Generic . List < GameObject > local_231_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
-      if ( ( UnityEngine . GameObject ) local_242_UnityEngine_GameObject_previous != ( UnityEngine . GameObject ) local_242_UnityEngine_GameObject || ! m_RegisteredForEvents )
+      if (local_242_UnityEngine_GameObject_previous != local_242_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_242_UnityEngine_GameObject_previous = local_242_UnityEngine_GameObject ;
       }

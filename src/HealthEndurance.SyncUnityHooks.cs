@@ -83,7 +83,7 @@ public partial class HealthEndurance : uScriptLogic
             {
                // Only an existing component is used when detaching. None is added to an object
                // that is being left.
-               uScript_Triggers component = (uScript_Triggers)local_58_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_58_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
                if(null != component)
                {
                   // Removing a handler that was never added does nothing in C#, so this is
@@ -105,10 +105,10 @@ public partial class HealthEndurance : uScriptLogic
                    // This GetComponent-or-AddComponent step is repeated in the next block, so both
                    // blocks end up on the same single component. The second lookup finds the
                    // component added here.
-                   uScript_Triggers component = (uScript_Triggers)local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                   uScript_Triggers component = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                    if(null == component)
                    {
-                      component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                      component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                    }
                    if(null != component)
                    {
@@ -118,10 +118,10 @@ public partial class HealthEndurance : uScriptLogic
                    }
                 }
                 {
-                   uScript_Triggers component = (uScript_Triggers)local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                   uScript_Triggers component = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                    if(null == component)
                    {
-                      component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                      component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                    }
                    if(null != component)
                    {
@@ -148,7 +148,7 @@ public partial class HealthEndurance : uScriptLogic
          if ( null != local_61_UnityEngine_GameObject_previous )
          {
             {
-               uScript_Triggers component = (uScript_Triggers)local_61_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_61_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
                if(null != component)
                {
                   component.OnEnterTrigger -= Instance_OnEnterTrigger_60;
@@ -163,10 +163,10 @@ public partial class HealthEndurance : uScriptLogic
             if ( null != local_61_UnityEngine_GameObject )
             {
                 {
-                   uScript_Triggers component = (uScript_Triggers)local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                   uScript_Triggers component = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                    if(null == component)
                    {
-                      component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                      component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                    }
                    if(null != component)
                    {
@@ -174,10 +174,10 @@ public partial class HealthEndurance : uScriptLogic
                    }
                 }
                 {
-                   uScript_Triggers component = (uScript_Triggers)local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                   uScript_Triggers component = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                    if(null == component)
                    {
-                      component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                      component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                    }
                    if(null != component)
                    {
@@ -203,7 +203,7 @@ public partial class HealthEndurance : uScriptLogic
          if ( null != local_77_UnityEngine_GameObject_previous )
          {
             {
-               uScript_Triggers component = (uScript_Triggers)local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+               uScript_Triggers component = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
                if(null != component)
                {
                   component.OnEnterTrigger -= Instance_OnEnterTrigger_76;
@@ -218,10 +218,10 @@ public partial class HealthEndurance : uScriptLogic
             if ( null != local_77_UnityEngine_GameObject )
             {
                 {
-                   uScript_Triggers component = (uScript_Triggers)local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                   uScript_Triggers component = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                    if(null == component)
                    {
-                      component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                      component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                    }
                    if(null != component)
                    {
@@ -229,10 +229,10 @@ public partial class HealthEndurance : uScriptLogic
                    }
                 }
                 {
-                   uScript_Triggers component = (uScript_Triggers)local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                   uScript_Triggers component = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                    if(null == component)
                    {
-                      component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                      component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                    }
                    if(null != component)
                    {
@@ -968,10 +968,10 @@ public partial class HealthEndurance : uScriptLogic
          if ( null != owner_Connection_17 )
          {
              {
-                uScript_Triggers component = (uScript_Triggers)owner_Connection_17.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = owner_Connection_17.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                   component = owner_Connection_17.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                   component = owner_Connection_17.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
@@ -981,10 +981,10 @@ public partial class HealthEndurance : uScriptLogic
                 }
              }
              {
-                uScript_Triggers component = (uScript_Triggers)owner_Connection_17.GetComponent<uScript_Triggers>();
+                uScript_Triggers component = owner_Connection_17.GetComponent<uScript_Triggers>();
                 if(null == component)
                 {
-                   component = owner_Connection_17.AddComponent<uScript_Triggers>() as uScript_Triggers;
+                   component = owner_Connection_17.AddComponent<uScript_Triggers>();
                 }
                 if(null != component)
                 {
@@ -996,10 +996,10 @@ public partial class HealthEndurance : uScriptLogic
              {
                 // The owner also gets collision callbacks. A uScript_Collision component is added
                 // if none exists, the same way as uScript_Triggers.
-                uScript_Collision component = (uScript_Collision)owner_Connection_17.GetComponent<uScript_Collision>();
+                uScript_Collision component = owner_Connection_17.GetComponent<uScript_Collision>();
                 if(null == component)
                 {
-                   component = owner_Connection_17.AddComponent<uScript_Collision>() as uScript_Collision;
+                   component = owner_Connection_17.AddComponent<uScript_Collision>();
                 }
                 if(null != component)
                 {

@@ -69,7 +69,7 @@ public class LoadingScreen : uScriptLogic
     /// This is passed to every turn-on, turn-off and toggle call, so children are never ignored by
     /// these actions.
     /// </summary>
-    bool logic_uScriptAct_Toggle_IgnoreChildren_1 = (bool)false;
+    bool logic_uScriptAct_Toggle_IgnoreChildren_1 = false;
     /// <summary>
     /// This holds the master object whose uScript_Global raises the start events. A null value
     /// makes SyncEventListeners fetch it again.

@@ -199,7 +199,7 @@ public class Musicplayer : uScriptLogic
             // instead of being queried.
             if (null != local_1_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component1 = (NGUIuScript) local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component1 = local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component1)
                 {
                     component1.onClick -= Instance_onClick_0;
@@ -253,7 +253,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_8_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component3 = (NGUIuScript) local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component3 = local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component3)
                 {
                     component3.onClick -= Instance_onClick_7;
@@ -282,7 +282,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_13_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component5 = (NGUIuScript) local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component5 = local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component5)
                 {
                     component5.onClick -= Instance_onClick_12;
@@ -319,7 +319,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_20_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component7 = (NGUIuScript) local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component7 = local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component7)
                 {
                     component7.onClick -= Instance_onClick_18;
@@ -364,7 +364,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_27_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component9 = (NGUIuScript) local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component9 = local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component9)
                 {
                     component9.onClick -= Instance_onClick_26;
@@ -401,7 +401,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_34_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component11 = (NGUIuScript) local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component11 = local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component11)
                 {
                     component11.onClick -= Instance_onClick_30;
@@ -438,7 +438,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_40_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component13 = (NGUIuScript) local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component13 = local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component13)
                 {
                     component13.onClick -= Instance_onClick_41;
@@ -475,7 +475,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_46_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component15 = (NGUIuScript) local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component15 = local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component15)
                 {
                     component15.onClick -= Instance_onClick_47;
@@ -512,7 +512,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_52_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component17 = (NGUIuScript) local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component17 = local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component17)
                 {
                     component17.onClick -= Instance_onClick_53;
@@ -549,7 +549,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_58_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component19 = (NGUIuScript) local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component19 = local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component19)
                 {
                     component19.onClick -= Instance_onClick_59;
@@ -585,7 +585,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_1_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component21 = (NGUIuScript) local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component21 = local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component21)
                 {
                     component21.onClick -= Instance_onClick_0;
@@ -619,7 +619,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_8_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component23 = (NGUIuScript) local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component23 = local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component23)
                 {
                     component23.onClick -= Instance_onClick_7;
@@ -643,7 +643,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_13_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component25 = (NGUIuScript) local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component25 = local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component25)
                 {
                     component25.onClick -= Instance_onClick_12;
@@ -671,7 +671,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_20_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component27 = (NGUIuScript) local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component27 = local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component27)
                 {
                     component27.onClick -= Instance_onClick_18;
@@ -703,7 +703,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_27_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component29 = (NGUIuScript) local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component29 = local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component29)
                 {
                     component29.onClick -= Instance_onClick_26;
@@ -731,7 +731,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_34_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component31 = (NGUIuScript) local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component31 = local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component31)
                 {
                     component31.onClick -= Instance_onClick_30;
@@ -759,7 +759,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_40_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component33 = (NGUIuScript) local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component33 = local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component33)
                 {
                     component33.onClick -= Instance_onClick_41;
@@ -787,7 +787,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_46_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component35 = (NGUIuScript) local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component35 = local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component35)
                 {
                     component35.onClick -= Instance_onClick_47;
@@ -815,7 +815,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_52_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component37 = (NGUIuScript) local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component37 = local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component37)
                 {
                     component37.onClick -= Instance_onClick_53;
@@ -843,7 +843,7 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_58_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component39 = (NGUIuScript) local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                NGUIuScript component39 = local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
                 if (null != component39)
                 {
                     component39.onClick -= Instance_onClick_59;
@@ -881,7 +881,7 @@ public class Musicplayer : uScriptLogic
         {
             // GetComponent is used rather than AddComponent here, because adding a component just
             // to unsubscribe from it would leave a new component on the button.
-            NGUIuScript component41 = (NGUIuScript) local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component41 = local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component41)
             {
                 component41.onClick -= Instance_onClick_0;
@@ -889,7 +889,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_8_UnityEngine_GameObject)
         {
-            NGUIuScript component42 = (NGUIuScript) local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component42 = local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component42)
             {
                 component42.onClick -= Instance_onClick_7;
@@ -897,7 +897,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_13_UnityEngine_GameObject)
         {
-            NGUIuScript component43 = (NGUIuScript) local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component43 = local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component43)
             {
                 component43.onClick -= Instance_onClick_12;
@@ -905,7 +905,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_20_UnityEngine_GameObject)
         {
-            NGUIuScript component44 = (NGUIuScript) local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component44 = local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component44)
             {
                 component44.onClick -= Instance_onClick_18;
@@ -913,7 +913,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_27_UnityEngine_GameObject)
         {
-            NGUIuScript component45 = (NGUIuScript) local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component45 = local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component45)
             {
                 component45.onClick -= Instance_onClick_26;
@@ -921,7 +921,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_34_UnityEngine_GameObject)
         {
-            NGUIuScript component46 = (NGUIuScript) local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component46 = local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component46)
             {
                 component46.onClick -= Instance_onClick_30;
@@ -929,7 +929,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_40_UnityEngine_GameObject)
         {
-            NGUIuScript component47 = (NGUIuScript) local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component47 = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component47)
             {
                 component47.onClick -= Instance_onClick_41;
@@ -937,7 +937,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_46_UnityEngine_GameObject)
         {
-            NGUIuScript component48 = (NGUIuScript) local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component48 = local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component48)
             {
                 component48.onClick -= Instance_onClick_47;
@@ -945,7 +945,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_52_UnityEngine_GameObject)
         {
-            NGUIuScript component49 = (NGUIuScript) local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component49 = local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component49)
             {
                 component49.onClick -= Instance_onClick_53;
@@ -953,7 +953,7 @@ public class Musicplayer : uScriptLogic
         }
         if (null != local_58_UnityEngine_GameObject)
         {
-            NGUIuScript component50 = (NGUIuScript) local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            NGUIuScript component50 = local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
             if (null != component50)
             {
                 component50.onClick -= Instance_onClick_59;

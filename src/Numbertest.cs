@@ -24,25 +24,25 @@ public class Numbertest : uScriptLogic
     /// <summary>
     /// The step added to local_TheNumber_System_Int32 on each accepted key press.
     /// </summary>
-    int local_6_System_Int32 = (int)1;
+    int local_6_System_Int32 = 1;
     /*The number to be converted.*/
-    private System.Int32 local_10_System_Int32 = (System.Int32)0;
+    private System.Int32 local_10_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_11_System_Int32 = (System.Int32)0;
+    private System.Int32 local_11_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_14_System_Int32 = (System.Int32)0;
+    private System.Int32 local_14_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_15_System_Int32 = (System.Int32)0;
+    private System.Int32 local_15_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_18_System_Int32 = (System.Int32)0;
+    private System.Int32 local_18_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_19_System_Int32 = (System.Int32)0;
+    private System.Int32 local_19_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_50_System_Int32 = (System.Int32)0;
+    private System.Int32 local_50_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_52_System_Int32 = (System.Int32)0;
+    private System.Int32 local_52_System_Int32 = 0;
     /*The number to be converted.*/
-    private System.Int32 local_TheNumber_System_Int32 = (System.Int32)0;
+    private System.Int32 local_TheNumber_System_Int32 = 0;
     //internal references, to support drag and drop of nodes.
     /*Converts a value to another type, returning the value converted.*/
     uScriptAct_ConvertVariable logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_0 = new uScriptAct_ConvertVariable( );
@@ -50,7 +50,7 @@ public class Numbertest : uScriptLogic
     /// Replaced by a boxed Int32 before each conversion, so this empty-string start value is never
     /// converted.
     /// </summary>
-    System.Object logic_uScriptAct_ConvertVariable_Target_0 = (System.Object)string.Empty;
+    System.Object logic_uScriptAct_ConvertVariable_Target_0 = string.Empty;
     /*The value returned from the Convert operation.*/
     System.Int32 logic_uScriptAct_ConvertVariable_IntValue_0;
     /*The value returned from the Convert operation.*/
@@ -64,7 +64,7 @@ public class Numbertest : uScriptLogic
     /*The value returned from the Convert operation.*/
     UnityEngine.Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_0;
     /*Completed converting, output flow passthrough.*/
-    System.Boolean logic_uScriptAct_ConvertVariable_Out_0 = (bool)true;
+    System.Boolean logic_uScriptAct_ConvertVariable_Out_0 = true;
     //knobs
     /*Allows Event filtering, so that a specific message can be targeted if multiple components of this type exist on one object. Optional, and has no effect if left empty.*/
     uScriptAct_OnInputEventFilter logic_uScriptAct_OnInputEventFilter_uScriptAct_OnInputEventFilter_1 = new uScriptAct_OnInputEventFilter( );
@@ -76,9 +76,9 @@ public class Numbertest : uScriptLogic
     /// All three outputs are enabled, but Relay_In_1 reads only KeyDown. Holding or releasing J
     /// therefore adds nothing to the count.
     /// </summary>
-    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_1 = (bool)true;
-    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_1 = (bool)true;
-    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_1 = (bool)true;
+    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyDown_1 = true;
+    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyHeld_1 = true;
+    System.Boolean logic_uScriptAct_OnInputEventFilter_KeyUp_1 = true;
     /*Add 2 Integers or list of integers. Returns Integer Sum(s) of added numbers and supports passing Integer variable by reference.*/
     uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_3 = new uScriptAct_AddInt( );
     /*Receive an Integer result.*/
@@ -98,23 +98,23 @@ public class Numbertest : uScriptLogic
     /// local_11_System_Int32 before each read, and nothing in this class assigns that local, so an
     /// absent key reads as 0.
     /// </summary>
-    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_9 = (string)"Endurance1";
-    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_9 = (bool)true;
+    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_9 = "Endurance1";
+    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_9 = true;
     /*The value that has been retrieved from the user's preferences.*/
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_9 = (System.Int32)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_9 = 0;
     /*The value that has been retrieved from the user's preferences.*/
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_9;
     /*Loads an integer value from a specific key in the users's preferences.*/
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_13 = new uScriptAct_GetPreferenceKeyInt( );
-    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_13 = (string)"Endurance2";
-    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_13 = (bool)true;
+    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_13 = "Endurance2";
+    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_13 = true;
     /*The value that has been retrieved from the user's preferences.*/
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_13 = (System.Int32)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_13 = 0;
     /*The value that has been retrieved from the user's preferences.*/
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_13;
     /*Converts a value to another type, returning the value converted.*/
     uScriptAct_ConvertVariable logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_17 = new uScriptAct_ConvertVariable( );
-    System.Object logic_uScriptAct_ConvertVariable_Target_17 = (System.Object)string.Empty;
+    System.Object logic_uScriptAct_ConvertVariable_Target_17 = string.Empty;
     /*The value returned from the Convert operation.*/
     System.Int32 logic_uScriptAct_ConvertVariable_IntValue_17;
     /*The value returned from the Convert operation.*/
@@ -128,18 +128,18 @@ public class Numbertest : uScriptLogic
     /*The value returned from the Convert operation.*/
     UnityEngine.Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_17;
     /*Completed converting, output flow passthrough.*/
-    System.Boolean logic_uScriptAct_ConvertVariable_Out_17 = (bool)true;
+    System.Boolean logic_uScriptAct_ConvertVariable_Out_17 = true;
     /*Loads an integer value from a specific key in the users's preferences.*/
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_20 = new uScriptAct_GetPreferenceKeyInt( );
-    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_20 = (string)"Endurance3";
-    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_20 = (bool)true;
+    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_20 = "Endurance3";
+    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_20 = true;
     /*The value that has been retrieved from the user's preferences.*/
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_20 = (System.Int32)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_20 = 0;
     /*The value that has been retrieved from the user's preferences.*/
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_20;
     /*Converts a value to another type, returning the value converted.*/
     uScriptAct_ConvertVariable logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_22 = new uScriptAct_ConvertVariable( );
-    System.Object logic_uScriptAct_ConvertVariable_Target_22 = (System.Object)string.Empty;
+    System.Object logic_uScriptAct_ConvertVariable_Target_22 = string.Empty;
     /*The value returned from the Convert operation.*/
     System.Int32 logic_uScriptAct_ConvertVariable_IntValue_22;
     /*The value returned from the Convert operation.*/
@@ -153,10 +153,10 @@ public class Numbertest : uScriptLogic
     /*The value returned from the Convert operation.*/
     UnityEngine.Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_22;
     /*Completed converting, output flow passthrough.*/
-    System.Boolean logic_uScriptAct_ConvertVariable_Out_22 = (bool)true;
+    System.Boolean logic_uScriptAct_ConvertVariable_Out_22 = true;
     /*Converts a value to another type, returning the value converted.*/
     uScriptAct_ConvertVariable logic_uScriptAct_ConvertVariable_uScriptAct_ConvertVariable_48 = new uScriptAct_ConvertVariable( );
-    System.Object logic_uScriptAct_ConvertVariable_Target_48 = (System.Object)string.Empty;
+    System.Object logic_uScriptAct_ConvertVariable_Target_48 = string.Empty;
     /*The value returned from the Convert operation.*/
     System.Int32 logic_uScriptAct_ConvertVariable_IntValue_48;
     /*The value returned from the Convert operation.*/
@@ -170,13 +170,13 @@ public class Numbertest : uScriptLogic
     /*The value returned from the Convert operation.*/
     UnityEngine.Vector3 logic_uScriptAct_ConvertVariable_Vector3Value_48;
     /*Completed converting, output flow passthrough.*/
-    System.Boolean logic_uScriptAct_ConvertVariable_Out_48 = (bool)true;
+    System.Boolean logic_uScriptAct_ConvertVariable_Out_48 = true;
     /*Loads an integer value from a specific key in the users's preferences.*/
     uScriptAct_GetPreferenceKeyInt logic_uScriptAct_GetPreferenceKeyInt_uScriptAct_GetPreferenceKeyInt_51 = new uScriptAct_GetPreferenceKeyInt( );
-    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_51 = (string)"Endurance4";
-    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_51 = (bool)true;
+    System.String logic_uScriptAct_GetPreferenceKeyInt_KeyName_51 = "Endurance4";
+    System.Boolean logic_uScriptAct_GetPreferenceKeyInt_Out_51 = true;
     /*The value that has been retrieved from the user's preferences.*/
-    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_51 = (System.Int32)0;
+    System.Int32 logic_uScriptAct_GetPreferenceKeyInt_DefaultValue_51 = 0;
     /*The value that has been retrieved from the user's preferences.*/
     System.Int32 logic_uScriptAct_GetPreferenceKeyInt_Value_51;
     //events
@@ -194,7 +194,7 @@ public class Numbertest : uScriptLogic
     /*A component reference to the object text_Detox_ScriptEditor_Parameter of Type: UILabel.*/
     UnityEngine.GameObject property_text_Detox_ScriptEditor_Parameter_Instance_7 = default(UnityEngine.GameObject);
     /*The text label that the text is to be displayed on. It is a Component that is attached to a GameObject.*/
-    System.String property_text_Detox_ScriptEditor_Parameter_text_7 = (string)"";
+    System.String property_text_Detox_ScriptEditor_Parameter_text_7 = "";
     /*A property of text_Detox_ScriptEditor_Parameter. It is a String.*/
     string property_text_Detox_ScriptEditor_Parameter_text_7_Get_Refresh()
     {
@@ -203,7 +203,7 @@ public class Numbertest : uScriptLogic
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<UILabel>();
         // The cast to UnityEngine.Object uses Unity's equality, so a destroyed component also
         // counts as null here.
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             return component.text;
         }
@@ -216,7 +216,7 @@ public class Numbertest : uScriptLogic
     void property_text_Detox_ScriptEditor_Parameter_text_7_Set_Refresh()
     {
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<UILabel>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             component.text = property_text_Detox_ScriptEditor_Parameter_text_7;
         }
@@ -224,12 +224,12 @@ public class Numbertest : uScriptLogic
     /*A component reference to the object text_Detox_ScriptEditor_Parameter of Type: UILabel.*/
     UnityEngine.GameObject property_text_Detox_ScriptEditor_Parameter_Instance_16 = default(UnityEngine.GameObject);
     /*The text label that the text is to be displayed on. It is a Component that is attached to a GameObject.*/
-    System.String property_text_Detox_ScriptEditor_Parameter_text_16 = (string)"";
+    System.String property_text_Detox_ScriptEditor_Parameter_text_16 = "";
     /*A property of text_Detox_ScriptEditor_Parameter. It is a String.*/
     string property_text_Detox_ScriptEditor_Parameter_text_16_Get_Refresh()
     {
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<UILabel>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             return component.text;
         }
@@ -238,7 +238,7 @@ public class Numbertest : uScriptLogic
     void property_text_Detox_ScriptEditor_Parameter_text_16_Set_Refresh()
     {
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_16.GetComponent<UILabel>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             component.text = property_text_Detox_ScriptEditor_Parameter_text_16;
         }
@@ -246,12 +246,12 @@ public class Numbertest : uScriptLogic
     /*A component reference to the object text_Detox_ScriptEditor_Parameter of Type: UILabel.*/
     UnityEngine.GameObject property_text_Detox_ScriptEditor_Parameter_Instance_23 = default(UnityEngine.GameObject);
     /*The text label that the text is to be displayed on. It is a Component that is attached to a GameObject.*/
-    System.String property_text_Detox_ScriptEditor_Parameter_text_23 = (string)"";
+    System.String property_text_Detox_ScriptEditor_Parameter_text_23 = "";
     /*A property of text_Detox_ScriptEditor_Parameter. It is a String.*/
     string property_text_Detox_ScriptEditor_Parameter_text_23_Get_Refresh()
     {
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<UILabel>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             return component.text;
         }
@@ -260,7 +260,7 @@ public class Numbertest : uScriptLogic
     void property_text_Detox_ScriptEditor_Parameter_text_23_Set_Refresh()
     {
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_23.GetComponent<UILabel>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             component.text = property_text_Detox_ScriptEditor_Parameter_text_23;
         }
@@ -268,12 +268,12 @@ public class Numbertest : uScriptLogic
     /*A component reference to the object text_Detox_ScriptEditor_Parameter of Type: UILabel.*/
     UnityEngine.GameObject property_text_Detox_ScriptEditor_Parameter_Instance_49 = default(UnityEngine.GameObject);
     /*The text label that the text is to be displayed on. It is a Component that is attached to a GameObject.*/
-    System.String property_text_Detox_ScriptEditor_Parameter_text_49 = (string)"";
+    System.String property_text_Detox_ScriptEditor_Parameter_text_49 = "";
     /*A property of text_Detox_ScriptEditor_Parameter. It is a String.*/
     string property_text_Detox_ScriptEditor_Parameter_text_49_Get_Refresh()
     {
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<UILabel>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             return component.text;
         }
@@ -282,7 +282,7 @@ public class Numbertest : uScriptLogic
     void property_text_Detox_ScriptEditor_Parameter_text_49_Set_Refresh()
     {
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_49.GetComponent<UILabel>();
-        if ((UnityEngine.Object)null != (UnityEngine.Object)component)
+        if (null != component)
         {
             component.text = property_text_Detox_ScriptEditor_Parameter_text_49;
         }
@@ -297,19 +297,19 @@ public class Numbertest : uScriptLogic
         SyncEventListeners();
         // With the flag true, an existing reference is kept. With it false, the name is searched
         // again even when a reference is held.
-        if ((null == (UnityEngine.Object)property_text_Detox_ScriptEditor_Parameter_Instance_7) || (m_RegisteredForEvents == false))
+        if ((null == property_text_Detox_ScriptEditor_Parameter_Instance_7) || (m_RegisteredForEvents == false))
         {
             property_text_Detox_ScriptEditor_Parameter_Instance_7 = UnityEngine.GameObject.Find( "Scorelabel" );
         }
-        if ((null == (UnityEngine.Object)property_text_Detox_ScriptEditor_Parameter_Instance_16) || (m_RegisteredForEvents == false))
+        if ((null == property_text_Detox_ScriptEditor_Parameter_Instance_16) || (m_RegisteredForEvents == false))
         {
             property_text_Detox_ScriptEditor_Parameter_Instance_16 = UnityEngine.GameObject.Find( "Scorelabel2" );
         }
-        if ((null == (UnityEngine.Object)property_text_Detox_ScriptEditor_Parameter_Instance_23) || (m_RegisteredForEvents == false))
+        if ((null == property_text_Detox_ScriptEditor_Parameter_Instance_23) || (m_RegisteredForEvents == false))
         {
             property_text_Detox_ScriptEditor_Parameter_Instance_23 = UnityEngine.GameObject.Find( "Scorelabel3" );
         }
-        if ((null == (UnityEngine.Object)property_text_Detox_ScriptEditor_Parameter_Instance_49) || (m_RegisteredForEvents == false))
+        if ((null == property_text_Detox_ScriptEditor_Parameter_Instance_49) || (m_RegisteredForEvents == false))
         {
             property_text_Detox_ScriptEditor_Parameter_Instance_49 = UnityEngine.GameObject.Find( "Scorelabel4" );
         }
@@ -328,12 +328,12 @@ public class Numbertest : uScriptLogic
     /// </summary>
     void SyncEventListeners()
     {
-        if ( ( null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_2 ) || ( m_RegisteredForEvents == false ) )
+        if ( ( null == event_UnityEngine_GameObject_Instance_2) || ( m_RegisteredForEvents == false ) )
         {
             // Takes whatever master is current at this moment. If there is none, the field stays
             // null and the next Update tries again.
             event_UnityEngine_GameObject_Instance_2 = uScript_MasterComponent.LatestMaster;
-            if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_2 )
+            if ( null != event_UnityEngine_GameObject_Instance_2)
             {
                 uScript_Input component = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Input>();
                 // The input component is added to the master when absent, so the key event has a
@@ -352,10 +352,10 @@ public class Numbertest : uScriptLogic
         }
         // Same pattern for the per-frame listeners 8, 12, 21 and 47. Each subscribes its own
         // handlers, so each of the four scores has its own read per frame.
-        if ( ( null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_8 ) || ( m_RegisteredForEvents == false ) )
+        if ( ( null == event_UnityEngine_GameObject_Instance_8) || ( m_RegisteredForEvents == false ) )
         {
             event_UnityEngine_GameObject_Instance_8 = uScript_MasterComponent.LatestMaster;
-            if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_8 )
+            if ( null != event_UnityEngine_GameObject_Instance_8)
             {
                 uScript_Update component = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Update>();
                 if ( null == component )
@@ -370,10 +370,10 @@ public class Numbertest : uScriptLogic
                 }
             }
         }
-        if ( ( null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_12 ) || ( m_RegisteredForEvents == false ) )
+        if ( ( null == event_UnityEngine_GameObject_Instance_12) || ( m_RegisteredForEvents == false ) )
         {
             event_UnityEngine_GameObject_Instance_12 = uScript_MasterComponent.LatestMaster;
-            if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_12 )
+            if ( null != event_UnityEngine_GameObject_Instance_12)
             {
                 uScript_Update component = event_UnityEngine_GameObject_Instance_12.GetComponent<uScript_Update>();
                 if ( null == component )
@@ -388,10 +388,10 @@ public class Numbertest : uScriptLogic
                 }
             }
         }
-        if ( ( null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_21 ) || ( m_RegisteredForEvents == false ) )
+        if ( ( null == event_UnityEngine_GameObject_Instance_21) || ( m_RegisteredForEvents == false ) )
         {
             event_UnityEngine_GameObject_Instance_21 = uScript_MasterComponent.LatestMaster;
-            if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_21 )
+            if ( null != event_UnityEngine_GameObject_Instance_21)
             {
                 uScript_Update component = event_UnityEngine_GameObject_Instance_21.GetComponent<uScript_Update>();
                 if ( null == component )
@@ -406,10 +406,10 @@ public class Numbertest : uScriptLogic
                 }
             }
         }
-        if ( ( null == (UnityEngine.Object)event_UnityEngine_GameObject_Instance_47 ) || ( m_RegisteredForEvents == false ) )
+        if ( ( null == event_UnityEngine_GameObject_Instance_47) || ( m_RegisteredForEvents == false ) )
         {
             event_UnityEngine_GameObject_Instance_47 = uScript_MasterComponent.LatestMaster;
-            if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_47 )
+            if ( null != event_UnityEngine_GameObject_Instance_47)
             {
                 uScript_Update component = event_UnityEngine_GameObject_Instance_47.GetComponent<uScript_Update>();
                 if ( null == component )
@@ -432,7 +432,7 @@ public class Numbertest : uScriptLogic
     /// </summary>
     void UnregisterEventListeners()
     {
-        if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_2 )
+        if ( null != event_UnityEngine_GameObject_Instance_2)
         {
             uScript_Input component = event_UnityEngine_GameObject_Instance_2.GetComponent<uScript_Input>();
             if ( null != component )
@@ -442,7 +442,7 @@ public class Numbertest : uScriptLogic
                 component.KeyEvent -= new uScript_Input.uScriptEventHandler( Instance_KeyEvent_2 );
             }
         }
-        if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_8 )
+        if ( null != event_UnityEngine_GameObject_Instance_8)
         {
             uScript_Update component = event_UnityEngine_GameObject_Instance_8.GetComponent<uScript_Update>();
             if ( null != component )
@@ -452,7 +452,7 @@ public class Numbertest : uScriptLogic
                 component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler( Instance_OnFixedUpdate_8 );
             }
         }
-        if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_12 )
+        if ( null != event_UnityEngine_GameObject_Instance_12)
         {
             uScript_Update component = event_UnityEngine_GameObject_Instance_12.GetComponent<uScript_Update>();
             if ( null != component )
@@ -462,7 +462,7 @@ public class Numbertest : uScriptLogic
                 component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler( Instance_OnFixedUpdate_12 );
             }
         }
-        if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_21 )
+        if ( null != event_UnityEngine_GameObject_Instance_21)
         {
             uScript_Update component = event_UnityEngine_GameObject_Instance_21.GetComponent<uScript_Update>();
             if ( null != component )
@@ -472,7 +472,7 @@ public class Numbertest : uScriptLogic
                 component.OnFixedUpdate -= new uScript_Update.uScriptEventHandler( Instance_OnFixedUpdate_21 );
             }
         }
-        if ( null != (UnityEngine.Object)event_UnityEngine_GameObject_Instance_47 )
+        if ( null != event_UnityEngine_GameObject_Instance_47)
         {
             uScript_Update component = event_UnityEngine_GameObject_Instance_47.GetComponent<uScript_Update>();
             if ( null != component )

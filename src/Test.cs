@@ -51,8 +51,8 @@ public class Test : uScriptLogic {
     uScriptCon_CompareBool logic_uScriptCon_CompareBool_uScriptCon_CompareBool_2 = new uScriptCon_CompareBool( );
     // uScriptAct_Destroy
     
-    float logic_uScriptAct_Destroy_DelayTime_3 = (float)0;
-    bool logic_uScriptAct_Destroy_WaitOneTick_3 = (bool)false;
+    float logic_uScriptAct_Destroy_DelayTime_3 = 0;
+    bool logic_uScriptAct_Destroy_WaitOneTick_3 = false;
     /// <summary>
     /// The destroy target starts as an empty array, not null, so a run with no targets is given
     /// nothing to act on.
