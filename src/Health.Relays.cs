@@ -36,7 +36,6 @@ public partial class Health : uScriptLogic
 	void Relay_In_4() {
 		logic_uScriptCon_CompareBool_Bool_4 = local_Health_3gone_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
-		bool test_0 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.True;
 		bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.False;
 		if ( test_1 )
 		{
