@@ -99,72 +99,72 @@ public class Musicplayer : uScriptLogic
     private UnityEngine.AudioClip logic_uScriptAct_LoadAudioClip_audioClip_56 = default(UnityEngine.AudioClip);
     /// <summary>
     /// The numbers in these names do not line up along a chain. ButtonMusic3, for example, runs:
-    /// local_13 → Instance_onClick_12 → Relay_In_16 → logic_uScriptAct_LoadAudioClip_13 with
-    /// name_16 → local_14 → Relay_Play_15 → logic_uScriptAct_PlayAudioSource_16 on local_17. Follow
+    /// local_13 → Instance_onClick_12 → Relay_In_16 → load node 16 → local_14 → Relay_Play_15 →
+    /// play node 15 on local_17. Follow
     /// the calls, not the suffixes, when editing one button.
     /// </summary>
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_2 = new uScriptAct_LoadAudioClip( );
     /// <summary>
     /// Each name string is passed unchanged to its load node's In. Changing which track a button
     /// plays means changing only its string.
     /// </summary>
     private System.String logic_uScriptAct_LoadAudioClip_name_2 = "Onppas_Bag_of_Stuff__Ninja";
     private bool logic_uScriptAct_LoadAudioClip_Out_2 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_4 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_4 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_9 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_10 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_10 = "Main Theme (Remix)";
     private bool logic_uScriptAct_LoadAudioClip_Out_10 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_12 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_11 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_11 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_16 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_15 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_15 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_13 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_16 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_16 = "LaserNinja2";
     private bool logic_uScriptAct_LoadAudioClip_Out_16 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_18 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_19 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_19 = "Alley Brawl (Loopy Edition)";
     private bool logic_uScriptAct_LoadAudioClip_Out_19 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_20 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_21 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_21 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_23 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_24 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_24 = "A Secret Lab of Science";
     private bool logic_uScriptAct_LoadAudioClip_Out_24 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_26 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_29 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_29 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_30 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_33 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_33 = "NINJADARKSIDE";
     private bool logic_uScriptAct_LoadAudioClip_Out_33 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_33 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_35 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_35 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_36 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_36 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_36 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_37 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_38 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_38 = "Mode Go";
     private bool logic_uScriptAct_LoadAudioClip_Out_38 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_40 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_42 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_42 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_41 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_44 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_44 = "Chip 1 (2)";
     private bool logic_uScriptAct_LoadAudioClip_Out_44 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_47 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_48 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_48 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_48 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_50 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_50 = "Chip 1";
     private bool logic_uScriptAct_LoadAudioClip_Out_50 = true;
-    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_53 = new uScriptAct_PlayAudioSource( );
+    uScriptAct_PlayAudioSource logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54 = new uScriptAct_PlayAudioSource( );
     UnityEngine.GameObject[] logic_uScriptAct_PlayAudioSource_target_54 = new UnityEngine.GameObject[] {};
     bool logic_uScriptAct_PlayAudioSource_Out_54 = true;
-    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_55 = new uScriptAct_LoadAudioClip( );
+    private uScriptAct_LoadAudioClip logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_56 = new uScriptAct_LoadAudioClip( );
     private System.String logic_uScriptAct_LoadAudioClip_name_56 = "Lasedurance-1";
     private bool logic_uScriptAct_LoadAudioClip_Out_56 = true;
     
@@ -970,26 +970,26 @@ public class Musicplayer : uScriptLogic
     public override void SetParent(GameObject g)
     {
         parentGameObject = g;
-        logic_uScriptAct_LoadAudioClip.SetParent(g);
-        logic_uScriptAct_PlayAudioSource.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_9.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_12.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_16.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_13.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_18.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_20.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_23.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_26.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_30.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_33.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_36.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_37.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_40.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_41.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_47.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_48.SetParent(g);
-        logic_uScriptAct_PlayAudioSource_53.SetParent(g);
-        logic_uScriptAct_LoadAudioClip_55.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_2.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_10.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_16.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_19.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_24.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_33.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_38.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_44.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_50.SetParent(g);
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.SetParent(g);
+        logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_56.SetParent(g);
     }
     /// <summary>
     /// Each player's Finished event is subscribed here, before Start or any click can call Play.
@@ -998,18 +998,16 @@ public class Musicplayer : uScriptLogic
     /// </summary>
     public void Awake()
     {
-        // Finished handlers are numbered after the play target, not after the node. For example,
-        // logic_uScriptAct_PlayAudioSource_12 reports to uScriptAct_PlayAudioSource_Finished_11.
-        logic_uScriptAct_PlayAudioSource.Finished += uScriptAct_PlayAudioSource_Finished_4;
-        logic_uScriptAct_PlayAudioSource_12.Finished += uScriptAct_PlayAudioSource_Finished_11;
-        logic_uScriptAct_PlayAudioSource_16.Finished += uScriptAct_PlayAudioSource_Finished_15;
-        logic_uScriptAct_PlayAudioSource_20.Finished += uScriptAct_PlayAudioSource_Finished_21;
-        logic_uScriptAct_PlayAudioSource_26.Finished += uScriptAct_PlayAudioSource_Finished_29;
-        logic_uScriptAct_PlayAudioSource_33.Finished += uScriptAct_PlayAudioSource_Finished_35;
-        logic_uScriptAct_PlayAudioSource_36.Finished += uScriptAct_PlayAudioSource_Finished_36;
-        logic_uScriptAct_PlayAudioSource_40.Finished += uScriptAct_PlayAudioSource_Finished_42;
-        logic_uScriptAct_PlayAudioSource_47.Finished += uScriptAct_PlayAudioSource_Finished_48;
-        logic_uScriptAct_PlayAudioSource_53.Finished += uScriptAct_PlayAudioSource_Finished_54;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.Finished += uScriptAct_PlayAudioSource_Finished_4;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Finished += uScriptAct_PlayAudioSource_Finished_11;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Finished += uScriptAct_PlayAudioSource_Finished_15;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Finished += uScriptAct_PlayAudioSource_Finished_21;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.Finished += uScriptAct_PlayAudioSource_Finished_29;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.Finished += uScriptAct_PlayAudioSource_Finished_35;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.Finished += uScriptAct_PlayAudioSource_Finished_36;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.Finished += uScriptAct_PlayAudioSource_Finished_42;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.Finished += uScriptAct_PlayAudioSource_Finished_48;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.Finished += uScriptAct_PlayAudioSource_Finished_54;
     }
     public void Start()
     {
@@ -1047,16 +1045,16 @@ public class Musicplayer : uScriptLogic
     public void Update()
     {
         SyncEventListeners();
-        logic_uScriptAct_PlayAudioSource.Update();
-        logic_uScriptAct_PlayAudioSource_12.Update();
-        logic_uScriptAct_PlayAudioSource_16.Update();
-        logic_uScriptAct_PlayAudioSource_20.Update();
-        logic_uScriptAct_PlayAudioSource_26.Update();
-        logic_uScriptAct_PlayAudioSource_33.Update();
-        logic_uScriptAct_PlayAudioSource_36.Update();
-        logic_uScriptAct_PlayAudioSource_40.Update();
-        logic_uScriptAct_PlayAudioSource_47.Update();
-        logic_uScriptAct_PlayAudioSource_53.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.Update();
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.Update();
     }
     /// <summary>
     /// Undoes the Awake subscriptions one for one. Keep the two lists in step when adding or
@@ -1064,16 +1062,16 @@ public class Musicplayer : uScriptLogic
     /// </summary>
     public void OnDestroy()
     {
-        logic_uScriptAct_PlayAudioSource.Finished -= uScriptAct_PlayAudioSource_Finished_4;
-        logic_uScriptAct_PlayAudioSource_12.Finished -= uScriptAct_PlayAudioSource_Finished_11;
-        logic_uScriptAct_PlayAudioSource_16.Finished -= uScriptAct_PlayAudioSource_Finished_15;
-        logic_uScriptAct_PlayAudioSource_20.Finished -= uScriptAct_PlayAudioSource_Finished_21;
-        logic_uScriptAct_PlayAudioSource_26.Finished -= uScriptAct_PlayAudioSource_Finished_29;
-        logic_uScriptAct_PlayAudioSource_33.Finished -= uScriptAct_PlayAudioSource_Finished_35;
-        logic_uScriptAct_PlayAudioSource_36.Finished -= uScriptAct_PlayAudioSource_Finished_36;
-        logic_uScriptAct_PlayAudioSource_40.Finished -= uScriptAct_PlayAudioSource_Finished_42;
-        logic_uScriptAct_PlayAudioSource_47.Finished -= uScriptAct_PlayAudioSource_Finished_48;
-        logic_uScriptAct_PlayAudioSource_53.Finished -= uScriptAct_PlayAudioSource_Finished_54;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.Finished -= uScriptAct_PlayAudioSource_Finished_4;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Finished -= uScriptAct_PlayAudioSource_Finished_11;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Finished -= uScriptAct_PlayAudioSource_Finished_15;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Finished -= uScriptAct_PlayAudioSource_Finished_21;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.Finished -= uScriptAct_PlayAudioSource_Finished_29;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.Finished -= uScriptAct_PlayAudioSource_Finished_35;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.Finished -= uScriptAct_PlayAudioSource_Finished_36;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.Finished -= uScriptAct_PlayAudioSource_Finished_42;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.Finished -= uScriptAct_PlayAudioSource_Finished_48;
+        logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.Finished -= uScriptAct_PlayAudioSource_Finished_54;
     }
     /// <summary>
     /// Entry point for clicks on ButtonMusic1. The sender and event args are ignored, so any
@@ -1201,12 +1199,12 @@ public class Musicplayer : uScriptLogic
         {
             // The clip is copied into local_3 because Relay_Play_4 reads local_3, not the out
             // field. This copy must happen before the play step.
-            logic_uScriptAct_LoadAudioClip.In(logic_uScriptAct_LoadAudioClip_name_2, out logic_uScriptAct_LoadAudioClip_audioClip_2);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_2.In(logic_uScriptAct_LoadAudioClip_name_2, out logic_uScriptAct_LoadAudioClip_audioClip_2);
             local_3_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_2;
         }
         {
             // Out is read only after In has returned, so it reflects the load that has just run.
-            bool test = logic_uScriptAct_LoadAudioClip.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_2.Out;
             if (true == test)
             {
                 Relay_Play_4();
@@ -1238,7 +1236,7 @@ public class Musicplayer : uScriptLogic
             // click on this button overwrites them.
             logic_uScriptAct_PlayAudioSource_target_4 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_4 = local_3_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource.Play(logic_uScriptAct_PlayAudioSource_target_4, logic_uScriptAct_PlayAudioSource_audioClip_4);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.Play(logic_uScriptAct_PlayAudioSource_target_4, logic_uScriptAct_PlayAudioSource_audioClip_4);
         }
     }
     
@@ -1253,7 +1251,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_5_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_4 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_4 = local_3_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource.Stop(logic_uScriptAct_PlayAudioSource_target_4, logic_uScriptAct_PlayAudioSource_audioClip_4);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.Stop(logic_uScriptAct_PlayAudioSource_target_4, logic_uScriptAct_PlayAudioSource_audioClip_4);
         }
     }
     
@@ -1263,18 +1261,18 @@ public class Musicplayer : uScriptLogic
     }
     
     /// <summary>
-    /// For ButtonMusic2, loads "Main Theme (Remix)" through logic_uScriptAct_LoadAudioClip_9 into
+    /// For ButtonMusic2, loads "Main Theme (Remix)" through load node 10 into
     /// local_9. When Out is true, Relay_Play_11 plays it on local_6 through
-    /// logic_uScriptAct_PlayAudioSource_12.
+    /// play node 11.
     /// </summary>
     void Relay_In_10()
     {
         {
-            logic_uScriptAct_LoadAudioClip_9.In(logic_uScriptAct_LoadAudioClip_name_10, out logic_uScriptAct_LoadAudioClip_audioClip_10);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_10.In(logic_uScriptAct_LoadAudioClip_name_10, out logic_uScriptAct_LoadAudioClip_audioClip_10);
             local_9_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_10;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_9.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_10.Out;
             if (true == test)
             {
                 Relay_Play_11();
@@ -1300,7 +1298,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_6_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_11 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_11 = local_9_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_12.Play(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Play(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
         }
     }
     
@@ -1315,7 +1313,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_6_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_11 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_11 = local_9_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_12.Stop(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Stop(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
         }
     }
     
@@ -1333,7 +1331,7 @@ public class Musicplayer : uScriptLogic
     
     /// <summary>
     /// Plays local_14, loaded by Relay_In_16, on local_17 through
-    /// logic_uScriptAct_PlayAudioSource_16.
+    /// play node 15.
     /// </summary>
     void Relay_Play_15()
     {
@@ -1346,7 +1344,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_17_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_15 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_15 = local_14_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_16.Play(logic_uScriptAct_PlayAudioSource_target_15, logic_uScriptAct_PlayAudioSource_audioClip_15);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Play(logic_uScriptAct_PlayAudioSource_target_15, logic_uScriptAct_PlayAudioSource_audioClip_15);
         }
     }
     
@@ -1361,12 +1359,12 @@ public class Musicplayer : uScriptLogic
             l.Add(local_17_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_15 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_15 = local_14_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_16.Stop(logic_uScriptAct_PlayAudioSource_target_15, logic_uScriptAct_PlayAudioSource_audioClip_15);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Stop(logic_uScriptAct_PlayAudioSource_target_15, logic_uScriptAct_PlayAudioSource_audioClip_15);
         }
     }
     
     /// <summary>
-    /// For ButtonMusic3, loads "LaserNinja2" through logic_uScriptAct_LoadAudioClip_13 into
+    /// For ButtonMusic3, loads "LaserNinja2" through load node 16 into
     /// local_14, then hands it to Relay_Play_15 when Out is true.
     /// </summary>
     void Relay_In_16()
@@ -1374,11 +1372,11 @@ public class Musicplayer : uScriptLogic
         {
             // local_14 must be written before Relay_Play_15 runs, because that method reads the
             // clip from local_14.
-            logic_uScriptAct_LoadAudioClip_13.In(logic_uScriptAct_LoadAudioClip_name_16, out logic_uScriptAct_LoadAudioClip_audioClip_16);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_16.In(logic_uScriptAct_LoadAudioClip_name_16, out logic_uScriptAct_LoadAudioClip_audioClip_16);
             local_14_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_16;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_13.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_16.Out;
             if (true == test)
             {
                 Relay_Play_15();
@@ -1393,17 +1391,17 @@ public class Musicplayer : uScriptLogic
     
     /// <summary>
     /// For ButtonMusic4, loads "Alley Brawl (Loopy Edition)" through
-    /// logic_uScriptAct_LoadAudioClip_18 into local_22. When Out is true, Relay_Play_21 plays it on
+    /// load node 19 into local_22. When Out is true, Relay_Play_21 plays it on
     /// local_23.
     /// </summary>
     void Relay_In_19()
     {
         {
-            logic_uScriptAct_LoadAudioClip_18.In(logic_uScriptAct_LoadAudioClip_name_19, out logic_uScriptAct_LoadAudioClip_audioClip_19);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_19.In(logic_uScriptAct_LoadAudioClip_name_19, out logic_uScriptAct_LoadAudioClip_audioClip_19);
             local_22_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_19;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_18.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_19.Out;
             if (true == test)
             {
                 Relay_Play_21();
@@ -1416,7 +1414,7 @@ public class Musicplayer : uScriptLogic
     }
     
     /// <summary>
-    /// Plays local_22 on local_23 through logic_uScriptAct_PlayAudioSource_20.
+    /// Plays local_22 on local_23 through play node 21.
     /// </summary>
     void Relay_Play_21()
     {
@@ -1429,7 +1427,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_23_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_21 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_21 = local_22_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_20.Play(logic_uScriptAct_PlayAudioSource_target_21, logic_uScriptAct_PlayAudioSource_audioClip_21);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Play(logic_uScriptAct_PlayAudioSource_target_21, logic_uScriptAct_PlayAudioSource_audioClip_21);
         }
     }
     
@@ -1444,22 +1442,22 @@ public class Musicplayer : uScriptLogic
             l.Add(local_23_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_21 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_21 = local_22_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_20.Stop(logic_uScriptAct_PlayAudioSource_target_21, logic_uScriptAct_PlayAudioSource_audioClip_21);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Stop(logic_uScriptAct_PlayAudioSource_target_21, logic_uScriptAct_PlayAudioSource_audioClip_21);
         }
     }
     
     /// <summary>
     /// For ButtonMusic5, reached from Relay_onClick_26. Loads "A Secret Lab of Science" through
-    /// logic_uScriptAct_LoadAudioClip_23 into local_28, then Relay_Play_29 plays it on local_25.
+    /// load node 24 into local_28, then Relay_Play_29 plays it on local_25.
     /// </summary>
     void Relay_In_24()
     {
         {
-            logic_uScriptAct_LoadAudioClip_23.In(logic_uScriptAct_LoadAudioClip_name_24, out logic_uScriptAct_LoadAudioClip_audioClip_24);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_24.In(logic_uScriptAct_LoadAudioClip_name_24, out logic_uScriptAct_LoadAudioClip_audioClip_24);
             local_28_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_24;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_23.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_24.Out;
             if (true == test)
             {
                 Relay_Play_29();
@@ -1480,7 +1478,7 @@ public class Musicplayer : uScriptLogic
     }
     
     /// <summary>
-    /// Plays local_28 on local_25 through logic_uScriptAct_PlayAudioSource_26.
+    /// Plays local_28 on local_25 through play node 29.
     /// </summary>
     void Relay_Play_29()
     {
@@ -1493,7 +1491,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_25_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_29 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_29 = local_28_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_26.Play(logic_uScriptAct_PlayAudioSource_target_29, logic_uScriptAct_PlayAudioSource_audioClip_29);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.Play(logic_uScriptAct_PlayAudioSource_target_29, logic_uScriptAct_PlayAudioSource_audioClip_29);
         }
     }
     
@@ -1508,7 +1506,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_25_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_29 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_29 = local_28_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_26.Stop(logic_uScriptAct_PlayAudioSource_target_29, logic_uScriptAct_PlayAudioSource_audioClip_29);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.Stop(logic_uScriptAct_PlayAudioSource_target_29, logic_uScriptAct_PlayAudioSource_audioClip_29);
         }
     }
     
@@ -1518,17 +1516,17 @@ public class Musicplayer : uScriptLogic
     }
     
     /// <summary>
-    /// For ButtonMusic6, loads "NINJADARKSIDE" through logic_uScriptAct_LoadAudioClip_30 into
+    /// For ButtonMusic6, loads "NINJADARKSIDE" through load node 33 into
     /// local_31. When Out is true, Relay_Play_35 plays it on local_32.
     /// </summary>
     void Relay_In_33()
     {
         {
-            logic_uScriptAct_LoadAudioClip_30.In(logic_uScriptAct_LoadAudioClip_name_33, out logic_uScriptAct_LoadAudioClip_audioClip_33);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_33.In(logic_uScriptAct_LoadAudioClip_name_33, out logic_uScriptAct_LoadAudioClip_audioClip_33);
             local_31_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_33;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_30.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_33.Out;
             if (true == test)
             {
                 Relay_Play_35();
@@ -1541,7 +1539,7 @@ public class Musicplayer : uScriptLogic
     }
     
     /// <summary>
-    /// Plays local_31 on local_32 through logic_uScriptAct_PlayAudioSource_33.
+    /// Plays local_31 on local_32 through play node 35.
     /// </summary>
     void Relay_Play_35()
     {
@@ -1554,7 +1552,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_32_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_35 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_35 = local_31_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_33.Play(logic_uScriptAct_PlayAudioSource_target_35, logic_uScriptAct_PlayAudioSource_audioClip_35);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.Play(logic_uScriptAct_PlayAudioSource_target_35, logic_uScriptAct_PlayAudioSource_audioClip_35);
         }
     }
     
@@ -1569,7 +1567,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_32_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_35 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_35 = local_31_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_33.Stop(logic_uScriptAct_PlayAudioSource_target_35, logic_uScriptAct_PlayAudioSource_audioClip_35);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.Stop(logic_uScriptAct_PlayAudioSource_target_35, logic_uScriptAct_PlayAudioSource_audioClip_35);
         }
     }
     
@@ -1579,7 +1577,7 @@ public class Musicplayer : uScriptLogic
     
     /// <summary>
     /// Plays local_37, loaded by Relay_In_38 for ButtonMusic7, on local_39 through
-    /// logic_uScriptAct_PlayAudioSource_36.
+    /// play node 36.
     /// </summary>
     void Relay_Play_36()
     {
@@ -1592,7 +1590,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_39_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_36 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_36 = local_37_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_36.Play(logic_uScriptAct_PlayAudioSource_target_36, logic_uScriptAct_PlayAudioSource_audioClip_36);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.Play(logic_uScriptAct_PlayAudioSource_target_36, logic_uScriptAct_PlayAudioSource_audioClip_36);
         }
     }
     
@@ -1607,22 +1605,22 @@ public class Musicplayer : uScriptLogic
             l.Add(local_39_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_36 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_36 = local_37_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_36.Stop(logic_uScriptAct_PlayAudioSource_target_36, logic_uScriptAct_PlayAudioSource_audioClip_36);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.Stop(logic_uScriptAct_PlayAudioSource_target_36, logic_uScriptAct_PlayAudioSource_audioClip_36);
         }
     }
     
     /// <summary>
-    /// For ButtonMusic7, loads "Mode Go" through logic_uScriptAct_LoadAudioClip_37 into local_37.
+    /// For ButtonMusic7, loads "Mode Go" through load node 38 into local_37.
     /// When Out is true, Relay_Play_36 plays it.
     /// </summary>
     void Relay_In_38()
     {
         {
-            logic_uScriptAct_LoadAudioClip_37.In(logic_uScriptAct_LoadAudioClip_name_38, out logic_uScriptAct_LoadAudioClip_audioClip_38);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_38.In(logic_uScriptAct_LoadAudioClip_name_38, out logic_uScriptAct_LoadAudioClip_audioClip_38);
             local_37_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_38;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_37.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_38.Out;
             if (true == test)
             {
                 Relay_Play_36();
@@ -1645,7 +1643,7 @@ public class Musicplayer : uScriptLogic
     
     /// <summary>
     /// Plays local_43, loaded by Relay_In_44 for ButtonMusic8, on local_45 through
-    /// logic_uScriptAct_PlayAudioSource_40.
+    /// play node 42.
     /// </summary>
     void Relay_Play_42()
     {
@@ -1658,7 +1656,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_45_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_42 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_42 = local_43_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_40.Play(logic_uScriptAct_PlayAudioSource_target_42, logic_uScriptAct_PlayAudioSource_audioClip_42);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.Play(logic_uScriptAct_PlayAudioSource_target_42, logic_uScriptAct_PlayAudioSource_audioClip_42);
         }
     }
     
@@ -1673,22 +1671,22 @@ public class Musicplayer : uScriptLogic
             l.Add(local_45_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_42 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_42 = local_43_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_40.Stop(logic_uScriptAct_PlayAudioSource_target_42, logic_uScriptAct_PlayAudioSource_audioClip_42);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.Stop(logic_uScriptAct_PlayAudioSource_target_42, logic_uScriptAct_PlayAudioSource_audioClip_42);
         }
     }
     
     /// <summary>
-    /// For ButtonMusic8, loads "Chip 1 (2)" through logic_uScriptAct_LoadAudioClip_41 into
+    /// For ButtonMusic8, loads "Chip 1 (2)" through load node 44 into
     /// local_43. When Out is true, Relay_Play_42 plays it.
     /// </summary>
     void Relay_In_44()
     {
         {
-            logic_uScriptAct_LoadAudioClip_41.In(logic_uScriptAct_LoadAudioClip_name_44, out logic_uScriptAct_LoadAudioClip_audioClip_44);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_44.In(logic_uScriptAct_LoadAudioClip_name_44, out logic_uScriptAct_LoadAudioClip_audioClip_44);
             local_43_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_44;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_41.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_44.Out;
             if (true == test)
             {
                 Relay_Play_42();
@@ -1711,7 +1709,7 @@ public class Musicplayer : uScriptLogic
     
     /// <summary>
     /// Plays local_49, loaded by Relay_In_50 for ButtonMusic9, on local_51 through
-    /// logic_uScriptAct_PlayAudioSource_47.
+    /// play node 48.
     /// </summary>
     void Relay_Play_48()
     {
@@ -1724,7 +1722,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_51_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_48 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_48 = local_49_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_47.Play(logic_uScriptAct_PlayAudioSource_target_48, logic_uScriptAct_PlayAudioSource_audioClip_48);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.Play(logic_uScriptAct_PlayAudioSource_target_48, logic_uScriptAct_PlayAudioSource_audioClip_48);
         }
     }
     
@@ -1739,23 +1737,23 @@ public class Musicplayer : uScriptLogic
             l.Add(local_51_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_48 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_48 = local_49_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_47.Stop(logic_uScriptAct_PlayAudioSource_target_48, logic_uScriptAct_PlayAudioSource_audioClip_48);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.Stop(logic_uScriptAct_PlayAudioSource_target_48, logic_uScriptAct_PlayAudioSource_audioClip_48);
         }
     }
     
     /// <summary>
-    /// For ButtonMusic9, loads "Chip 1" through logic_uScriptAct_LoadAudioClip_48 into local_49.
+    /// For ButtonMusic9, loads "Chip 1" through load node 50 into local_49.
     /// When Out is true, Relay_Play_48 plays it. Its name is distinct from ButtonMusic8's "Chip 1
     /// (2)", so the two buttons load separate clips.
     /// </summary>
     void Relay_In_50()
     {
         {
-            logic_uScriptAct_LoadAudioClip_48.In(logic_uScriptAct_LoadAudioClip_name_50, out logic_uScriptAct_LoadAudioClip_audioClip_50);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_50.In(logic_uScriptAct_LoadAudioClip_name_50, out logic_uScriptAct_LoadAudioClip_audioClip_50);
             local_49_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_50;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_48.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_50.Out;
             if (true == test)
             {
                 Relay_Play_48();
@@ -1778,7 +1776,7 @@ public class Musicplayer : uScriptLogic
     
     /// <summary>
     /// Plays local_55, loaded by Relay_In_56 for ButtonMusic10, on local_57 through
-    /// logic_uScriptAct_PlayAudioSource_53.
+    /// play node 54.
     /// </summary>
     void Relay_Play_54()
     {
@@ -1791,7 +1789,7 @@ public class Musicplayer : uScriptLogic
             l.Add(local_57_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_54 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_54 = local_55_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_53.Play(logic_uScriptAct_PlayAudioSource_target_54, logic_uScriptAct_PlayAudioSource_audioClip_54);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.Play(logic_uScriptAct_PlayAudioSource_target_54, logic_uScriptAct_PlayAudioSource_audioClip_54);
         }
     }
     
@@ -1806,22 +1804,22 @@ public class Musicplayer : uScriptLogic
             l.Add(local_57_UnityEngine_GameObject);
             logic_uScriptAct_PlayAudioSource_target_54 = l.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_54 = local_55_UnityEngine_AudioClip;
-            logic_uScriptAct_PlayAudioSource_53.Stop(logic_uScriptAct_PlayAudioSource_target_54, logic_uScriptAct_PlayAudioSource_audioClip_54);
+            logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.Stop(logic_uScriptAct_PlayAudioSource_target_54, logic_uScriptAct_PlayAudioSource_audioClip_54);
         }
     }
     
     /// <summary>
-    /// For ButtonMusic10, loads "Lasedurance-1" through logic_uScriptAct_LoadAudioClip_55 into
+    /// For ButtonMusic10, loads "Lasedurance-1" through load node 56 into
     /// local_55. When Out is true, Relay_Play_54 plays it.
     /// </summary>
     void Relay_In_56()
     {
         {
-            logic_uScriptAct_LoadAudioClip_55.In(logic_uScriptAct_LoadAudioClip_name_56, out logic_uScriptAct_LoadAudioClip_audioClip_56);
+            logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_56.In(logic_uScriptAct_LoadAudioClip_name_56, out logic_uScriptAct_LoadAudioClip_audioClip_56);
             local_55_UnityEngine_AudioClip = logic_uScriptAct_LoadAudioClip_audioClip_56;
         }
         {
-            bool test = logic_uScriptAct_LoadAudioClip_55.Out;
+            bool test = logic_uScriptAct_LoadAudioClip_uScriptAct_LoadAudioClip_56.Out;
             if (true == test)
             {
                 Relay_Play_54();
