@@ -199,10 +199,10 @@ public class Musicplayer : uScriptLogic
             // instead of being queried.
             if (null != local_1_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component1 = local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component1)
+                NGUIuScript component = local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component1.onClick -= Instance_onClick_0;
+                    component.onClick -= Instance_onClick_0;
                 }
             }
             // _previous is updated before the new subscription, so it always names the object that
@@ -212,15 +212,15 @@ public class Musicplayer : uScriptLogic
             {
                 // A button without an NGUIuScript gets one added, because that component's onClick
                 // is the only click source this class listens to.
-                NGUIuScript component2 = local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component2)
+                NGUIuScript component = local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component2 = local_1_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_1_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
                 // Guards the subscribe in case AddComponent yields nothing.
-                if (null != component2)
+                if (null != component)
                 {
-                    component2.onClick += Instance_onClick_0;
+                    component.onClick += Instance_onClick_0;
                 }
             }
         }
@@ -253,23 +253,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_8_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component3 = local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component3)
+                NGUIuScript component = local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component3.onClick -= Instance_onClick_7;
+                    component.onClick -= Instance_onClick_7;
                 }
             }
             local_8_UnityEngine_GameObject_previous = local_8_UnityEngine_GameObject;
             if (null != local_8_UnityEngine_GameObject)
             {
-                NGUIuScript component4 = local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component4)
+                NGUIuScript component = local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component4 = local_8_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_8_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component4)
+                if (null != component)
                 {
-                    component4.onClick += Instance_onClick_7;
+                    component.onClick += Instance_onClick_7;
                 }
             }
         }
@@ -282,23 +282,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_13_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component5 = local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component5)
+                NGUIuScript component = local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component5.onClick -= Instance_onClick_12;
+                    component.onClick -= Instance_onClick_12;
                 }
             }
             local_13_UnityEngine_GameObject_previous = local_13_UnityEngine_GameObject;
             if (null != local_13_UnityEngine_GameObject)
             {
-                NGUIuScript component6 = local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component6)
+                NGUIuScript component = local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component6 = local_13_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_13_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component6)
+                if (null != component)
                 {
-                    component6.onClick += Instance_onClick_12;
+                    component.onClick += Instance_onClick_12;
                 }
             }
         }
@@ -319,23 +319,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_20_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component7 = local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component7)
+                NGUIuScript component = local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component7.onClick -= Instance_onClick_18;
+                    component.onClick -= Instance_onClick_18;
                 }
             }
             local_20_UnityEngine_GameObject_previous = local_20_UnityEngine_GameObject;
             if (null != local_20_UnityEngine_GameObject)
             {
-                NGUIuScript component8 = local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component8)
+                NGUIuScript component = local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component8 = local_20_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_20_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component8)
+                if (null != component)
                 {
-                    component8.onClick += Instance_onClick_18;
+                    component.onClick += Instance_onClick_18;
                 }
             }
         }
@@ -364,23 +364,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_27_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component9 = local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component9)
+                NGUIuScript component = local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component9.onClick -= Instance_onClick_26;
+                    component.onClick -= Instance_onClick_26;
                 }
             }
             local_27_UnityEngine_GameObject_previous = local_27_UnityEngine_GameObject;
             if (null != local_27_UnityEngine_GameObject)
             {
-                NGUIuScript component10 = local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component10)
+                NGUIuScript component = local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component10 = local_27_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_27_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component10)
+                if (null != component)
                 {
-                    component10.onClick += Instance_onClick_26;
+                    component.onClick += Instance_onClick_26;
                 }
             }
         }
@@ -401,23 +401,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_34_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component11 = local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component11)
+                NGUIuScript component = local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component11.onClick -= Instance_onClick_30;
+                    component.onClick -= Instance_onClick_30;
                 }
             }
             local_34_UnityEngine_GameObject_previous = local_34_UnityEngine_GameObject;
             if (null != local_34_UnityEngine_GameObject)
             {
-                NGUIuScript component12 = local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component12)
+                NGUIuScript component = local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component12 = local_34_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_34_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component12)
+                if (null != component)
                 {
-                    component12.onClick += Instance_onClick_30;
+                    component.onClick += Instance_onClick_30;
                 }
             }
         }
@@ -438,23 +438,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_40_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component13 = local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component13)
+                NGUIuScript component = local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component13.onClick -= Instance_onClick_41;
+                    component.onClick -= Instance_onClick_41;
                 }
             }
             local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             if (null != local_40_UnityEngine_GameObject)
             {
-                NGUIuScript component14 = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component14)
+                NGUIuScript component = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component14 = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component14)
+                if (null != component)
                 {
-                    component14.onClick += Instance_onClick_41;
+                    component.onClick += Instance_onClick_41;
                 }
             }
         }
@@ -475,23 +475,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_46_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component15 = local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component15)
+                NGUIuScript component = local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component15.onClick -= Instance_onClick_47;
+                    component.onClick -= Instance_onClick_47;
                 }
             }
             local_46_UnityEngine_GameObject_previous = local_46_UnityEngine_GameObject;
             if (null != local_46_UnityEngine_GameObject)
             {
-                NGUIuScript component16 = local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component16)
+                NGUIuScript component = local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component16 = local_46_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_46_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component16)
+                if (null != component)
                 {
-                    component16.onClick += Instance_onClick_47;
+                    component.onClick += Instance_onClick_47;
                 }
             }
         }
@@ -512,23 +512,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_52_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component17 = local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component17)
+                NGUIuScript component = local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component17.onClick -= Instance_onClick_53;
+                    component.onClick -= Instance_onClick_53;
                 }
             }
             local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
             if (null != local_52_UnityEngine_GameObject)
             {
-                NGUIuScript component18 = local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component18)
+                NGUIuScript component = local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component18 = local_52_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_52_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component18)
+                if (null != component)
                 {
-                    component18.onClick += Instance_onClick_53;
+                    component.onClick += Instance_onClick_53;
                 }
             }
         }
@@ -549,23 +549,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_58_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component19 = local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component19)
+                NGUIuScript component = local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component19.onClick -= Instance_onClick_59;
+                    component.onClick -= Instance_onClick_59;
                 }
             }
             local_58_UnityEngine_GameObject_previous = local_58_UnityEngine_GameObject;
             if (null != local_58_UnityEngine_GameObject)
             {
-                NGUIuScript component20 = local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component20)
+                NGUIuScript component = local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component20 = local_58_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_58_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component20)
+                if (null != component)
                 {
-                    component20.onClick += Instance_onClick_59;
+                    component.onClick += Instance_onClick_59;
                 }
             }
         }
@@ -585,23 +585,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_1_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component21 = local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component21)
+                NGUIuScript component = local_1_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component21.onClick -= Instance_onClick_0;
+                    component.onClick -= Instance_onClick_0;
                 }
             }
             local_1_UnityEngine_GameObject_previous = local_1_UnityEngine_GameObject;
             if (null != local_1_UnityEngine_GameObject)
             {
-                NGUIuScript component22 = local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component22)
+                NGUIuScript component = local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component22 = local_1_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_1_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component22)
+                if (null != component)
                 {
-                    component22.onClick += Instance_onClick_0;
+                    component.onClick += Instance_onClick_0;
                 }
             }
         }
@@ -619,23 +619,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_8_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component23 = local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component23)
+                NGUIuScript component = local_8_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component23.onClick -= Instance_onClick_7;
+                    component.onClick -= Instance_onClick_7;
                 }
             }
             local_8_UnityEngine_GameObject_previous = local_8_UnityEngine_GameObject;
             if (null != local_8_UnityEngine_GameObject)
             {
-                NGUIuScript component24 = local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component24)
+                NGUIuScript component = local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component24 = local_8_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_8_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component24)
+                if (null != component)
                 {
-                    component24.onClick += Instance_onClick_7;
+                    component.onClick += Instance_onClick_7;
                 }
             }
         }
@@ -643,23 +643,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_13_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component25 = local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component25)
+                NGUIuScript component = local_13_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component25.onClick -= Instance_onClick_12;
+                    component.onClick -= Instance_onClick_12;
                 }
             }
             local_13_UnityEngine_GameObject_previous = local_13_UnityEngine_GameObject;
             if (null != local_13_UnityEngine_GameObject)
             {
-                NGUIuScript component26 = local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component26)
+                NGUIuScript component = local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component26 = local_13_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_13_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component26)
+                if (null != component)
                 {
-                    component26.onClick += Instance_onClick_12;
+                    component.onClick += Instance_onClick_12;
                 }
             }
         }
@@ -671,23 +671,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_20_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component27 = local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component27)
+                NGUIuScript component = local_20_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component27.onClick -= Instance_onClick_18;
+                    component.onClick -= Instance_onClick_18;
                 }
             }
             local_20_UnityEngine_GameObject_previous = local_20_UnityEngine_GameObject;
             if (null != local_20_UnityEngine_GameObject)
             {
-                NGUIuScript component28 = local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component28)
+                NGUIuScript component = local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component28 = local_20_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_20_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component28)
+                if (null != component)
                 {
-                    component28.onClick += Instance_onClick_18;
+                    component.onClick += Instance_onClick_18;
                 }
             }
         }
@@ -703,23 +703,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_27_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component29 = local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component29)
+                NGUIuScript component = local_27_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component29.onClick -= Instance_onClick_26;
+                    component.onClick -= Instance_onClick_26;
                 }
             }
             local_27_UnityEngine_GameObject_previous = local_27_UnityEngine_GameObject;
             if (null != local_27_UnityEngine_GameObject)
             {
-                NGUIuScript component30 = local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component30)
+                NGUIuScript component = local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component30 = local_27_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_27_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component30)
+                if (null != component)
                 {
-                    component30.onClick += Instance_onClick_26;
+                    component.onClick += Instance_onClick_26;
                 }
             }
         }
@@ -731,23 +731,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_34_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component31 = local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component31)
+                NGUIuScript component = local_34_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component31.onClick -= Instance_onClick_30;
+                    component.onClick -= Instance_onClick_30;
                 }
             }
             local_34_UnityEngine_GameObject_previous = local_34_UnityEngine_GameObject;
             if (null != local_34_UnityEngine_GameObject)
             {
-                NGUIuScript component32 = local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component32)
+                NGUIuScript component = local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component32 = local_34_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_34_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component32)
+                if (null != component)
                 {
-                    component32.onClick += Instance_onClick_30;
+                    component.onClick += Instance_onClick_30;
                 }
             }
         }
@@ -759,23 +759,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_40_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component33 = local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component33)
+                NGUIuScript component = local_40_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component33.onClick -= Instance_onClick_41;
+                    component.onClick -= Instance_onClick_41;
                 }
             }
             local_40_UnityEngine_GameObject_previous = local_40_UnityEngine_GameObject;
             if (null != local_40_UnityEngine_GameObject)
             {
-                NGUIuScript component34 = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component34)
+                NGUIuScript component = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component34 = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_40_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component34)
+                if (null != component)
                 {
-                    component34.onClick += Instance_onClick_41;
+                    component.onClick += Instance_onClick_41;
                 }
             }
         }
@@ -787,23 +787,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_46_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component35 = local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component35)
+                NGUIuScript component = local_46_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component35.onClick -= Instance_onClick_47;
+                    component.onClick -= Instance_onClick_47;
                 }
             }
             local_46_UnityEngine_GameObject_previous = local_46_UnityEngine_GameObject;
             if (null != local_46_UnityEngine_GameObject)
             {
-                NGUIuScript component36 = local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component36)
+                NGUIuScript component = local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component36 = local_46_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_46_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component36)
+                if (null != component)
                 {
-                    component36.onClick += Instance_onClick_47;
+                    component.onClick += Instance_onClick_47;
                 }
             }
         }
@@ -815,23 +815,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_52_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component37 = local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component37)
+                NGUIuScript component = local_52_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component37.onClick -= Instance_onClick_53;
+                    component.onClick -= Instance_onClick_53;
                 }
             }
             local_52_UnityEngine_GameObject_previous = local_52_UnityEngine_GameObject;
             if (null != local_52_UnityEngine_GameObject)
             {
-                NGUIuScript component38 = local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component38)
+                NGUIuScript component = local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component38 = local_52_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_52_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component38)
+                if (null != component)
                 {
-                    component38.onClick += Instance_onClick_53;
+                    component.onClick += Instance_onClick_53;
                 }
             }
         }
@@ -843,23 +843,23 @@ public class Musicplayer : uScriptLogic
         {
             if (null != local_58_UnityEngine_GameObject_previous)
             {
-                NGUIuScript component39 = local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
-                if (null != component39)
+                NGUIuScript component = local_58_UnityEngine_GameObject_previous.GetComponent<NGUIuScript>();
+                if (null != component)
                 {
-                    component39.onClick -= Instance_onClick_59;
+                    component.onClick -= Instance_onClick_59;
                 }
             }
             local_58_UnityEngine_GameObject_previous = local_58_UnityEngine_GameObject;
             if (null != local_58_UnityEngine_GameObject)
             {
-                NGUIuScript component40 = local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-                if (null == component40)
+                NGUIuScript component = local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+                if (null == component)
                 {
-                    component40 = local_58_UnityEngine_GameObject.AddComponent<NGUIuScript>();
+                    component = local_58_UnityEngine_GameObject.AddComponent<NGUIuScript>();
                 }
-                if (null != component40)
+                if (null != component)
                 {
-                    component40.onClick += Instance_onClick_59;
+                    component.onClick += Instance_onClick_59;
                 }
             }
         }
@@ -881,82 +881,82 @@ public class Musicplayer : uScriptLogic
         {
             // GetComponent is used rather than AddComponent here, because adding a component just
             // to unsubscribe from it would leave a new component on the button.
-            NGUIuScript component41 = local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component41)
+            NGUIuScript component = local_1_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component41.onClick -= Instance_onClick_0;
+                component.onClick -= Instance_onClick_0;
             }
         }
         if (null != local_8_UnityEngine_GameObject)
         {
-            NGUIuScript component42 = local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component42)
+            NGUIuScript component = local_8_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component42.onClick -= Instance_onClick_7;
+                component.onClick -= Instance_onClick_7;
             }
         }
         if (null != local_13_UnityEngine_GameObject)
         {
-            NGUIuScript component43 = local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component43)
+            NGUIuScript component = local_13_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component43.onClick -= Instance_onClick_12;
+                component.onClick -= Instance_onClick_12;
             }
         }
         if (null != local_20_UnityEngine_GameObject)
         {
-            NGUIuScript component44 = local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component44)
+            NGUIuScript component = local_20_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component44.onClick -= Instance_onClick_18;
+                component.onClick -= Instance_onClick_18;
             }
         }
         if (null != local_27_UnityEngine_GameObject)
         {
-            NGUIuScript component45 = local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component45)
+            NGUIuScript component = local_27_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component45.onClick -= Instance_onClick_26;
+                component.onClick -= Instance_onClick_26;
             }
         }
         if (null != local_34_UnityEngine_GameObject)
         {
-            NGUIuScript component46 = local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component46)
+            NGUIuScript component = local_34_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component46.onClick -= Instance_onClick_30;
+                component.onClick -= Instance_onClick_30;
             }
         }
         if (null != local_40_UnityEngine_GameObject)
         {
-            NGUIuScript component47 = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component47)
+            NGUIuScript component = local_40_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component47.onClick -= Instance_onClick_41;
+                component.onClick -= Instance_onClick_41;
             }
         }
         if (null != local_46_UnityEngine_GameObject)
         {
-            NGUIuScript component48 = local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component48)
+            NGUIuScript component = local_46_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component48.onClick -= Instance_onClick_47;
+                component.onClick -= Instance_onClick_47;
             }
         }
         if (null != local_52_UnityEngine_GameObject)
         {
-            NGUIuScript component49 = local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component49)
+            NGUIuScript component = local_52_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component49.onClick -= Instance_onClick_53;
+                component.onClick -= Instance_onClick_53;
             }
         }
         if (null != local_58_UnityEngine_GameObject)
         {
-            NGUIuScript component50 = local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
-            if (null != component50)
+            NGUIuScript component = local_58_UnityEngine_GameObject.GetComponent<NGUIuScript>();
+            if (null != component)
             {
-                component50.onClick -= Instance_onClick_59;
+                component.onClick -= Instance_onClick_59;
             }
         }
     }
