@@ -46,41 +46,41 @@ public class Conveyorbelt : uScriptLogic
 		{
 			if (null != local_10_UnityEngine_GameObject_previous)
 			{
-				uScript_Triggers t = (uScript_Triggers)local_10_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Triggers));
-				if (null != t)
+				uScript_Triggers component = (uScript_Triggers)local_10_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Triggers));
+				if (null != component)
 				{
-					t.OnEnterTrigger -= Instance_OnEnterTrigger_9;
-					t.OnExitTrigger -= Instance_OnExitTrigger_9;
-					t.WhileInsideTrigger -= Instance_WhileInsideTrigger_9;
+					component.OnEnterTrigger -= Instance_OnEnterTrigger_9;
+					component.OnExitTrigger -= Instance_OnExitTrigger_9;
+					component.WhileInsideTrigger -= Instance_WhileInsideTrigger_9;
 				}
 			}
 			local_10_UnityEngine_GameObject_previous = local_10_UnityEngine_GameObject;
 			if (null != local_10_UnityEngine_GameObject)
 			{
-				uScript_Triggers t = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
-				if (null == t)
+				uScript_Triggers component = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
+				if (null == component)
 				{
-					t = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
+					component = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
 				}
-				if (null != t)
+				if (null != component)
 				{
 					// Assigned on every registration, so it overrides whatever value the component
 					// already had.
-					t.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_9;
+					component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_9;
 				}
 				// This second lookup returns the component found or added just above.
 				// TimesToTrigger and the three handlers land on the same uScript_Triggers
 				// instance.
-				uScript_Triggers t2 = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
-				if (null == t2)
+				component = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
+				if (null == component)
 				{
-					t2 = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
+					component = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
 				}
-				if (null != t2)
+				if (null != component)
 				{
-					t2.OnEnterTrigger += Instance_OnEnterTrigger_9;
-					t2.OnExitTrigger += Instance_OnExitTrigger_9;
-					t2.WhileInsideTrigger += Instance_WhileInsideTrigger_9;
+					component.OnEnterTrigger += Instance_OnEnterTrigger_9;
+					component.OnExitTrigger += Instance_OnExitTrigger_9;
+					component.WhileInsideTrigger += Instance_WhileInsideTrigger_9;
 				}
 			}
 		}
@@ -138,36 +138,36 @@ public class Conveyorbelt : uScriptLogic
 		{
 			if (null != local_10_UnityEngine_GameObject_previous)
 			{
-				uScript_Triggers t = (uScript_Triggers)local_10_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Triggers));
-				if (null != t)
+				uScript_Triggers component = (uScript_Triggers)local_10_UnityEngine_GameObject_previous.GetComponent(typeof(uScript_Triggers));
+				if (null != component)
 				{
-					t.OnEnterTrigger -= Instance_OnEnterTrigger_9;
-					t.OnExitTrigger -= Instance_OnExitTrigger_9;
-					t.WhileInsideTrigger -= Instance_WhileInsideTrigger_9;
+					component.OnEnterTrigger -= Instance_OnEnterTrigger_9;
+					component.OnExitTrigger -= Instance_OnExitTrigger_9;
+					component.WhileInsideTrigger -= Instance_WhileInsideTrigger_9;
 				}
 			}
 			local_10_UnityEngine_GameObject_previous = local_10_UnityEngine_GameObject;
 			if (null != local_10_UnityEngine_GameObject)
 			{
-				uScript_Triggers t = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
-				if (null == t)
+				uScript_Triggers component = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
+				if (null == component)
 				{
-					t = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
+					component = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
 				}
-				if (null != t)
+				if (null != component)
 				{
-					t.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_9;
+					component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_9;
 				}
-				uScript_Triggers t2 = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
-				if (null == t2)
+				component = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
+				if (null == component)
 				{
-					t2 = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
+					component = local_10_UnityEngine_GameObject.AddComponent(typeof(uScript_Triggers)) as uScript_Triggers;
 				}
-				if (null != t2)
+				if (null != component)
 				{
-					t2.OnEnterTrigger += Instance_OnEnterTrigger_9;
-					t2.OnExitTrigger += Instance_OnExitTrigger_9;
-					t2.WhileInsideTrigger += Instance_WhileInsideTrigger_9;
+					component.OnEnterTrigger += Instance_OnEnterTrigger_9;
+					component.OnExitTrigger += Instance_OnExitTrigger_9;
+					component.WhileInsideTrigger += Instance_WhileInsideTrigger_9;
 				}
 			}
 		}
@@ -227,12 +227,12 @@ public class Conveyorbelt : uScriptLogic
 	private void UnregisterEventListeners() {
 		if (null != local_10_UnityEngine_GameObject)
 		{
-			uScript_Triggers t = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
-			if (null != t)
+			uScript_Triggers component = (uScript_Triggers)local_10_UnityEngine_GameObject.GetComponent(typeof(uScript_Triggers));
+			if (null != component)
 			{
-				t.OnEnterTrigger -= Instance_OnEnterTrigger_9;
-				t.OnExitTrigger -= Instance_OnExitTrigger_9;
-				t.WhileInsideTrigger -= Instance_WhileInsideTrigger_9;
+				component.OnEnterTrigger -= Instance_OnEnterTrigger_9;
+				component.OnExitTrigger -= Instance_OnExitTrigger_9;
+				component.WhileInsideTrigger -= Instance_WhileInsideTrigger_9;
 			}
 		}
 		if (null != event_UnityEngine_GameObject_Instance_0)
