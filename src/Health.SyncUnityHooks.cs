@@ -66,13 +66,13 @@ private void SyncUnityHooks() {
             if (null != local_58_UnityEngine_GameObject_previous) {
                   // The old object is asked for its existing uScript_Triggers and never gets one
                   // added. Handlers can only be on a component that is already there.
-                  uScript_Triggers ev = local_58_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
-                  if (null != ev) {
+                  uScript_Triggers component = local_58_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+                  if (null != component) {
                         // Removing a delegate that was never added leaves a C# event unchanged, so
                         // this unhook is harmless when nothing was subscribed.
-                        ev.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_59);
-                        ev.OnExitTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_59);
-                        ev.WhileInsideTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_59);
+                        component.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_59);
+                        component.OnExitTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_59);
+                        component.WhileInsideTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_59);
                   } // End of null check
             } // End of OldTarget NULL check
             // The previous reference is updated before the null check below. If Killwall has gone,
@@ -82,30 +82,30 @@ private void SyncUnityHooks() {
             // never fire until the object is found.
             if (null != local_58_UnityEngine_GameObject) {
                   // Register dynamic events
-                  uScript_Triggers ev = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                  uScript_Triggers component = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
                   // AddComponent makes sure the wall has a uScript_Triggers to raise events
                   // through, even if the scene never gave it one.
-                  if (null == ev) {
-                        ev = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                  if (null == component) {
+                        component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev) {
+                  if (null != component) {
                         // The trigger count comes from the graph's event setting for node 59 and
                         // is written before any handler is attached.
-                        ev.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_59;
+                        component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_59;
                   }
                   // This lookup finds the component fetched or added just above, so the count and
                   // the handlers end up on the same component.
-                  uScript_Triggers ev1 = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
-                  if (null == ev1) {
-                        ev1 = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                  component = local_58_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                  if (null == component) {
+                        component = local_58_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev1) {
+                  if (null != component) {
                         // Enter, exit and while-inside are all routed to this graph's node 59
                         // handlers. They must match the three removed in the unhook above, or a
                         // swapped-out wall would keep calling into the graph.
-                        ev1.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_59);
-                        ev1.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_59);
-                        ev1.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_59);
+                        component.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_59);
+                        component.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_59);
+                        component.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_59);
                   } // End of null check
             } // End of Target NULL Check
       }
@@ -120,11 +120,11 @@ private void SyncUnityHooks() {
             if (null != local_61_UnityEngine_GameObject_previous) {
                   // The component is only looked up here, never added, because there is nothing to
                   // unhook from an object without one.
-                  uScript_Triggers ev2 = local_61_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
-                  if (null != ev2) {
-                        ev2.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_60);
-                        ev2.OnExitTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_60);
-                        ev2.WhileInsideTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_60);
+                  uScript_Triggers component = local_61_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+                  if (null != component) {
+                        component.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_60);
+                        component.OnExitTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_60);
+                        component.WhileInsideTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_60);
                   } // End of null check
             } // End of OldTarget NULL check
             // The previous reference is set before the null check, so a Killwall1 that disappears
@@ -132,28 +132,28 @@ private void SyncUnityHooks() {
             local_61_UnityEngine_GameObject_previous = local_61_UnityEngine_GameObject;
             if (null != local_61_UnityEngine_GameObject) {
                   // Register dynamic events
-                  uScript_Triggers ev2 = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
-                  if (null == ev2) {
+                  uScript_Triggers component = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                  if (null == component) {
                         // A uScript_Triggers is added if missing, so Killwall1 can raise trigger
                         // events without setup in the scene.
-                        ev2 = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                        component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev2) {
+                  if (null != component) {
                         // The node 60 trigger count is applied before the handlers are attached.
-                        ev2.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_60;
+                        component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_60;
                   }
                   // This returns the same component as the lookup above. The count and the
                   // handlers share one component.
-                  uScript_Triggers ev3 = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
-                  if (null == ev3) {
-                        ev3 = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                  component = local_61_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                  if (null == component) {
+                        component = local_61_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev3) {
+                  if (null != component) {
                         // These three subscriptions must mirror the three removals above for the
                         // node 60 handlers.
-                        ev3.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_60);
-                        ev3.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_60);
-                        ev3.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_60);
+                        component.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_60);
+                        component.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_60);
+                        component.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_60);
                   } // End of null check
             } // End of Target NULL Check
       }
@@ -169,11 +169,11 @@ private void SyncUnityHooks() {
             if (null != local_77_UnityEngine_GameObject_previous) {
                   // Handlers are only taken off a uScript_Triggers that already exists on the old
                   // object.
-                  uScript_Triggers ev4 = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
-                  if (null != ev4) {
-                        ev4.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_76);
-                        ev4.OnExitTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_76);
-                        ev4.WhileInsideTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_76);
+                  uScript_Triggers component = local_77_UnityEngine_GameObject_previous.GetComponent<uScript_Triggers>();
+                  if (null != component) {
+                        component.OnEnterTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_76);
+                        component.OnExitTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_76);
+                        component.WhileInsideTrigger -= new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_76);
                   } // End of null check
             } // End of OldTarget NULL check
             // The cache is updated before registering, so later passes compare against the object
@@ -181,28 +181,28 @@ private void SyncUnityHooks() {
             local_77_UnityEngine_GameObject_previous = local_77_UnityEngine_GameObject;
             if (null != local_77_UnityEngine_GameObject) {
                   // Register dynamic events
-                  uScript_Triggers ev5 = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
-                  if (null == ev5) {
+                  uScript_Triggers component = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                  if (null == component) {
                         // AddComponent gives the object trigger events even if it was placed in
                         // the scene without the component.
-                        ev5 = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                        component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev5) {
+                  if (null != component) {
                         // The node 76 trigger count goes onto the component before handlers are
                         // attached.
-                        ev5.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_76;
+                        component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_76;
                   }
                   // This lookup returns the component obtained just above.
-                  uScript_Triggers ev6 = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
-                  if (null == ev6) {
-                        ev6 = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
+                  component = local_77_UnityEngine_GameObject.GetComponent<uScript_Triggers>();
+                  if (null == component) {
+                        component = local_77_UnityEngine_GameObject.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev6) {
+                  if (null != component) {
                         // The enter, exit and while-inside subscriptions match the removals above,
                         // so a replaced Ninja object stops calling the node 76 handlers.
-                        ev6.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_76);
-                        ev6.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_76);
-                        ev6.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_76);
+                        component.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_76);
+                        component.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_76);
+                        component.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_76);
                   } // End of null check
             } // End of Target NULL Check
       }
@@ -799,41 +799,41 @@ private void SyncUnityHooks() {
             // and 18.
             if (null != owner_Connection_17) {
                   // Register dynamic events
-                  uScript_Triggers ev7 = owner_Connection_17.GetComponent<uScript_Triggers>();
-                  if (null == ev7) {
+                  uScript_Triggers component = owner_Connection_17.GetComponent<uScript_Triggers>();
+                  if (null == component) {
                         // The owner gets a uScript_Triggers if it lacks one, so node 14 trigger
                         // events can be raised.
-                        ev7 = owner_Connection_17.AddComponent<uScript_Triggers>();
+                        component = owner_Connection_17.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev7) {
+                  if (null != component) {
                         // The node 14 trigger count is applied before the handlers are attached.
-                        ev7.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_14;
+                        component.TimesToTrigger = event_UnityEngine_GameObject_TimesToTrigger_14;
                   }
                   // This lookup returns the component fetched or added just above.
-                  uScript_Triggers ev8 = owner_Connection_17.GetComponent<uScript_Triggers>();
-                  if (null == ev8) {
-                        ev8 = owner_Connection_17.AddComponent<uScript_Triggers>();
+                  component = owner_Connection_17.GetComponent<uScript_Triggers>();
+                  if (null == component) {
+                        component = owner_Connection_17.AddComponent<uScript_Triggers>();
                   }
-                  if (null != ev8) {
+                  if (null != component) {
                         // Enter, exit and while-inside triggers on the owner are routed to the
                         // node 14 handlers.
-                        ev8.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_14);
-                        ev8.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_14);
-                        ev8.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_14);
+                        component.OnEnterTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnEnterTrigger_14);
+                        component.OnExitTrigger += new uScript_Triggers.uScriptEventHandler(Instance_OnExitTrigger_14);
+                        component.WhileInsideTrigger += new uScript_Triggers.uScriptEventHandler(Instance_WhileInsideTrigger_14);
                   } // End of null check
                   // Register dynamic events
-                  uScript_Collision ev9 = owner_Connection_17.GetComponent<uScript_Collision>();
-                  if (null == ev9) {
+                  uScript_Collision collisionComponent = owner_Connection_17.GetComponent<uScript_Collision>();
+                  if (null == collisionComponent) {
                         // AddComponent ensures the owner can raise collision events even if the
                         // scene never gave it the component.
-                        ev9 = owner_Connection_17.AddComponent<uScript_Collision>();
+                        collisionComponent = owner_Connection_17.AddComponent<uScript_Collision>();
                   }
-                  if (null != ev9) {
+                  if (null != collisionComponent) {
                         // Enter, exit and while-inside collisions on the owner are routed to the
                         // node 18 handlers. No trigger count is set for collisions here.
-                        ev9.OnEnterCollision += new uScript_Collision.uScriptEventHandler(Instance_OnEnterCollision_18);
-                        ev9.OnExitCollision += new uScript_Collision.uScriptEventHandler(Instance_OnExitCollision_18);
-                        ev9.WhileInsideCollision += new uScript_Collision.uScriptEventHandler(Instance_WhileInsideCollision_18);
+                        collisionComponent.OnEnterCollision += new uScript_Collision.uScriptEventHandler(Instance_OnEnterCollision_18);
+                        collisionComponent.OnExitCollision += new uScript_Collision.uScriptEventHandler(Instance_OnExitCollision_18);
+                        collisionComponent.WhileInsideCollision += new uScript_Collision.uScriptEventHandler(Instance_WhileInsideCollision_18);
                   } // End of null check
             } // End of Target NULL Check
       }
