@@ -260,12 +260,12 @@ public partial class HealthEndurance : uScriptLogic
                }
                // A separate variable keeps the collision sender apart from the trigger sender
                // declared in the same block.
-               uScript_Collision eventSender2 = owner_Connection_17.GetComponent<uScript_Collision>();
-               if ( null != eventSender2 )
+               uScript_Collision collisionSender = owner_Connection_17.GetComponent<uScript_Collision>();
+               if ( null != collisionSender )
                {
-                   eventSender2.OnEnterCollision -= Instance_OnEnterCollision_18;
-                   eventSender2.OnExitCollision -= Instance_OnExitCollision_18;
-                   eventSender2.WhileInsideCollision -= Instance_WhileInsideCollision_18;
+                   collisionSender.OnEnterCollision -= Instance_OnEnterCollision_18;
+                   collisionSender.OnExitCollision -= Instance_OnExitCollision_18;
+                   collisionSender.WhileInsideCollision -= Instance_WhileInsideCollision_18;
                }
            }
            // The sender is fetched again with GetComponent rather than cached. If the component
