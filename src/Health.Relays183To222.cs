@@ -117,7 +117,7 @@ public partial class Health : uScriptLogic
 
 		// A new single-item list is built on each call because the move action takes an array of
 		// targets; here it always holds exactly one object.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_185 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -133,9 +133,9 @@ public partial class Health : uScriptLogic
 			local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject;
 		}
 		// The object is added even when it is null, so the target array always has length one.
-		GameObjectLogic_MoveToLocation_target_In_185.Add (local_187_UnityEngine_GameObject);		
+		list.Add (local_187_UnityEngine_GameObject);		
 		// The array is kept in a field, so In and Cancel both pass the most recent target set.
-		logic_uScriptAct_MoveToLocation_targetArray_185 = GameObjectLogic_MoveToLocation_target_In_185.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_185 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_185.In(logic_uScriptAct_MoveToLocation_targetArray_185, logic_uScriptAct_MoveToLocation_location_185, logic_uScriptAct_MoveToLocation_asOffset_185, logic_uScriptAct_MoveToLocation_totalTime_185 );
@@ -156,7 +156,7 @@ public partial class Health : uScriptLogic
 
 		// Cancel rebuilds the same one-object target array as In, so it is given the object that
 		// is linked now, which may differ from the one the move was started on.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_185 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -169,10 +169,10 @@ public partial class Health : uScriptLogic
 			// Same reference refresh as in Relay_In_185.
 			local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject;
 		}
-		GameObjectLogic_MoveToLocation_target_In_185.Add (local_187_UnityEngine_GameObject);		
+		list.Add (local_187_UnityEngine_GameObject);		
 		// Cancel receives the same location, offset flag and time as In, which keeps the arguments
 		// of both calls matched.
-		logic_uScriptAct_MoveToLocation_targetArray_185 = GameObjectLogic_MoveToLocation_target_In_185.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_185 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_185.Cancel(logic_uScriptAct_MoveToLocation_targetArray_185, logic_uScriptAct_MoveToLocation_location_185, logic_uScriptAct_MoveToLocation_asOffset_185, logic_uScriptAct_MoveToLocation_totalTime_185 );
@@ -201,7 +201,7 @@ public partial class Health : uScriptLogic
 
 		// Node 186 moves the same linked object as 185 but uses its own location, offset and time
 		// fields.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_186 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -214,9 +214,9 @@ public partial class Health : uScriptLogic
 			// Same reference refresh as the other uses of local_187.
 			local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject;
 		}
-		GameObjectLogic_MoveToLocation_target_In_186.Add (local_187_UnityEngine_GameObject);		
+		list.Add (local_187_UnityEngine_GameObject);		
 		// The array is stored in the field for node 186, separate from node 185's array.
-		logic_uScriptAct_MoveToLocation_targetArray_186 = GameObjectLogic_MoveToLocation_target_In_186.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_186 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_186.In(logic_uScriptAct_MoveToLocation_targetArray_186, logic_uScriptAct_MoveToLocation_location_186, logic_uScriptAct_MoveToLocation_asOffset_186, logic_uScriptAct_MoveToLocation_totalTime_186 );
@@ -235,7 +235,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Cancel for node 186 builds its target from the object that is linked when Cancel runs.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_186 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -248,9 +248,9 @@ public partial class Health : uScriptLogic
 			// Same reference refresh as the other uses of local_187.
 			local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject;
 		}
-		GameObjectLogic_MoveToLocation_target_In_186.Add (local_187_UnityEngine_GameObject);		
+		list.Add (local_187_UnityEngine_GameObject);		
 		// Same single-object array as In, for node 186.
-		logic_uScriptAct_MoveToLocation_targetArray_186 = GameObjectLogic_MoveToLocation_target_In_186.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_186 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_186.Cancel(logic_uScriptAct_MoveToLocation_targetArray_186, logic_uScriptAct_MoveToLocation_location_186, logic_uScriptAct_MoveToLocation_asOffset_186, logic_uScriptAct_MoveToLocation_totalTime_186 );
@@ -306,7 +306,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Toggle 190 always has a single target, local_189, wrapped in an array.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_190 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -321,9 +321,9 @@ public partial class Health : uScriptLogic
 			local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject;
 		}
 		// Only one object is ever added, so the array length is always one.
-		GameObjectLogic_Toggle_Target_In_190.Add (local_189_UnityEngine_GameObject);		
+		list.Add (local_189_UnityEngine_GameObject);		
 		// The array is stored in a field, so the three entry points share the latest target.
-		logic_uScriptAct_Toggle_Target_190 = GameObjectLogic_Toggle_Target_In_190.ToArray();
+		logic_uScriptAct_Toggle_Target_190 = list.ToArray();
 		
         // The IgnoreChildren flag controls whether the state change reaches child objects.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_190.TurnOn( logic_uScriptAct_Toggle_Target_190, logic_uScriptAct_Toggle_IgnoreChildren_190 );
@@ -340,7 +340,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target as TurnOn for node 190.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_190 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -354,9 +354,9 @@ public partial class Health : uScriptLogic
 			local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject;
 		}
 		// Added even if null; the array length stays one.
-		GameObjectLogic_Toggle_Target_In_190.Add (local_189_UnityEngine_GameObject);		
+		list.Add (local_189_UnityEngine_GameObject);		
 		// The shared target field is overwritten before the call.
-		logic_uScriptAct_Toggle_Target_190 = GameObjectLogic_Toggle_Target_In_190.ToArray();
+		logic_uScriptAct_Toggle_Target_190 = list.ToArray();
 		
         // Deactivates the target; the IgnoreChildren handling is the same as for TurnOn.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_190.TurnOff( logic_uScriptAct_Toggle_Target_190, logic_uScriptAct_Toggle_IgnoreChildren_190 );
@@ -373,7 +373,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for the Toggle input.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_190 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -387,9 +387,9 @@ public partial class Health : uScriptLogic
 			local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_190.Add (local_189_UnityEngine_GameObject);		
+		list.Add (local_189_UnityEngine_GameObject);		
 		// The target field is refreshed before toggling.
-		logic_uScriptAct_Toggle_Target_190 = GameObjectLogic_Toggle_Target_In_190.ToArray();
+		logic_uScriptAct_Toggle_Target_190 = list.ToArray();
 		
         // Toggle flips the current active state, so calling it twice puts the object back as it
         // was.
@@ -440,7 +440,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Toggle 192 always targets only local_194.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_192 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -454,9 +454,9 @@ public partial class Health : uScriptLogic
 			local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject;
 		}
 		// One object, so the array length is one.
-		GameObjectLogic_Toggle_Target_In_192.Add (local_194_UnityEngine_GameObject);		
+		list.Add (local_194_UnityEngine_GameObject);		
 		// Stored in the shared target field for node 192.
-		logic_uScriptAct_Toggle_Target_192 = GameObjectLogic_Toggle_Target_In_192.ToArray();
+		logic_uScriptAct_Toggle_Target_192 = list.ToArray();
 		
         // Uses the IgnoreChildren setting of node 192.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_192.TurnOn( logic_uScriptAct_Toggle_Target_192, logic_uScriptAct_Toggle_IgnoreChildren_192 );
@@ -473,7 +473,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for TurnOff.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_192 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -487,9 +487,9 @@ public partial class Health : uScriptLogic
 			local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_192.Add (local_194_UnityEngine_GameObject);		
+		list.Add (local_194_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_192 = GameObjectLogic_Toggle_Target_In_192.ToArray();
+		logic_uScriptAct_Toggle_Target_192 = list.ToArray();
 		
         // Deactivates local_194 according to the IgnoreChildren flag.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_192.TurnOff( logic_uScriptAct_Toggle_Target_192, logic_uScriptAct_Toggle_IgnoreChildren_192 );
@@ -506,7 +506,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for Toggle.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_192 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -520,9 +520,9 @@ public partial class Health : uScriptLogic
 			local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_192.Add (local_194_UnityEngine_GameObject);		
+		list.Add (local_194_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_192 = GameObjectLogic_Toggle_Target_In_192.ToArray();
+		logic_uScriptAct_Toggle_Target_192 = list.ToArray();
 		
         // Flips local_194; Relay_ToggleOut_192 continues the chain with delay 199.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_192.Toggle( logic_uScriptAct_Toggle_Target_192, logic_uScriptAct_Toggle_IgnoreChildren_192 );
@@ -571,7 +571,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Toggle 193 always targets only local_201.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_193 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -585,9 +585,9 @@ public partial class Health : uScriptLogic
 			local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject;
 		}
 		// One object, so the array length is one.
-		GameObjectLogic_Toggle_Target_In_193.Add (local_201_UnityEngine_GameObject);		
+		list.Add (local_201_UnityEngine_GameObject);		
 		// Stored in the target field for node 193.
-		logic_uScriptAct_Toggle_Target_193 = GameObjectLogic_Toggle_Target_In_193.ToArray();
+		logic_uScriptAct_Toggle_Target_193 = list.ToArray();
 		
         // Uses the IgnoreChildren flag of node 193.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_193.TurnOn( logic_uScriptAct_Toggle_Target_193, logic_uScriptAct_Toggle_IgnoreChildren_193 );
@@ -604,7 +604,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for TurnOff.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_193 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -618,9 +618,9 @@ public partial class Health : uScriptLogic
 			local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_193.Add (local_201_UnityEngine_GameObject);		
+		list.Add (local_201_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_193 = GameObjectLogic_Toggle_Target_In_193.ToArray();
+		logic_uScriptAct_Toggle_Target_193 = list.ToArray();
 		
         // Deactivates local_201.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_193.TurnOff( logic_uScriptAct_Toggle_Target_193, logic_uScriptAct_Toggle_IgnoreChildren_193 );
@@ -637,7 +637,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for Toggle.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_193 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -651,9 +651,9 @@ public partial class Health : uScriptLogic
 			local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_193.Add (local_201_UnityEngine_GameObject);		
+		list.Add (local_201_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_193 = GameObjectLogic_Toggle_Target_In_193.ToArray();
+		logic_uScriptAct_Toggle_Target_193 = list.ToArray();
 		
         // Flips local_201 and continues to delay 197.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_193.Toggle( logic_uScriptAct_Toggle_Target_193, logic_uScriptAct_Toggle_IgnoreChildren_193 );
@@ -808,7 +808,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Move 200 always targets only local_198.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_200 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -822,9 +822,9 @@ public partial class Health : uScriptLogic
 			local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject;
 		}
 		// One object, so the array length is one.
-		GameObjectLogic_MoveToLocation_target_In_200.Add (local_198_UnityEngine_GameObject);		
+		list.Add (local_198_UnityEngine_GameObject);		
 		// Stored in the array field for node 200.
-		logic_uScriptAct_MoveToLocation_targetArray_200 = GameObjectLogic_MoveToLocation_target_In_200.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_200 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_200.In(logic_uScriptAct_MoveToLocation_targetArray_200, logic_uScriptAct_MoveToLocation_location_200, logic_uScriptAct_MoveToLocation_asOffset_200, logic_uScriptAct_MoveToLocation_totalTime_200 );
@@ -843,7 +843,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Cancel builds its target from the object that is linked now.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_200 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -857,9 +857,9 @@ public partial class Health : uScriptLogic
 			local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_MoveToLocation_target_In_200.Add (local_198_UnityEngine_GameObject);		
+		list.Add (local_198_UnityEngine_GameObject);		
 		// The array field for node 200 is refreshed.
-		logic_uScriptAct_MoveToLocation_targetArray_200 = GameObjectLogic_MoveToLocation_target_In_200.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_200 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_200.Cancel(logic_uScriptAct_MoveToLocation_targetArray_200, logic_uScriptAct_MoveToLocation_location_200, logic_uScriptAct_MoveToLocation_asOffset_200, logic_uScriptAct_MoveToLocation_totalTime_200 );
@@ -930,7 +930,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Move 203 uses the same object as 200 but its own location, offset and time.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_203 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -944,9 +944,9 @@ public partial class Health : uScriptLogic
 			local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_MoveToLocation_target_In_203.Add (local_198_UnityEngine_GameObject);		
+		list.Add (local_198_UnityEngine_GameObject);		
 		// Stored in the array field for node 203.
-		logic_uScriptAct_MoveToLocation_targetArray_203 = GameObjectLogic_MoveToLocation_target_In_203.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_203 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_203.In(logic_uScriptAct_MoveToLocation_targetArray_203, logic_uScriptAct_MoveToLocation_location_203, logic_uScriptAct_MoveToLocation_asOffset_203, logic_uScriptAct_MoveToLocation_totalTime_203 );
@@ -965,7 +965,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Cancel target for node 203.
-		List<GameObject> GameObjectLogic_MoveToLocation_target_In_203 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -979,9 +979,9 @@ public partial class Health : uScriptLogic
 			local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_MoveToLocation_target_In_203.Add (local_198_UnityEngine_GameObject);		
+		list.Add (local_198_UnityEngine_GameObject);		
 		// The array field for node 203 is refreshed.
-		logic_uScriptAct_MoveToLocation_targetArray_203 = GameObjectLogic_MoveToLocation_target_In_203.ToArray();
+		logic_uScriptAct_MoveToLocation_targetArray_203 = list.ToArray();
 		
 		// Using a Timed Action with Relays.
         logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_203.Cancel(logic_uScriptAct_MoveToLocation_targetArray_203, logic_uScriptAct_MoveToLocation_location_203, logic_uScriptAct_MoveToLocation_asOffset_203, logic_uScriptAct_MoveToLocation_totalTime_203 );
@@ -1032,7 +1032,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Toggle 204 always targets only local_196.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_204 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1046,9 +1046,9 @@ public partial class Health : uScriptLogic
 			local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject;
 		}
 		// One object, so the array length is one.
-		GameObjectLogic_Toggle_Target_In_204.Add (local_196_UnityEngine_GameObject);		
+		list.Add (local_196_UnityEngine_GameObject);		
 		// Stored in the target field for node 204.
-		logic_uScriptAct_Toggle_Target_204 = GameObjectLogic_Toggle_Target_In_204.ToArray();
+		logic_uScriptAct_Toggle_Target_204 = list.ToArray();
 		
         // Uses the IgnoreChildren flag of node 204.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_204.TurnOn( logic_uScriptAct_Toggle_Target_204, logic_uScriptAct_Toggle_IgnoreChildren_204 );
@@ -1065,7 +1065,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for TurnOff.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_204 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1079,9 +1079,9 @@ public partial class Health : uScriptLogic
 			local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_204.Add (local_196_UnityEngine_GameObject);		
+		list.Add (local_196_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_204 = GameObjectLogic_Toggle_Target_In_204.ToArray();
+		logic_uScriptAct_Toggle_Target_204 = list.ToArray();
 		
         // Deactivates local_196.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_204.TurnOff( logic_uScriptAct_Toggle_Target_204, logic_uScriptAct_Toggle_IgnoreChildren_204 );
@@ -1098,7 +1098,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for Toggle.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_204 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1112,9 +1112,9 @@ public partial class Health : uScriptLogic
 			local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_204.Add (local_196_UnityEngine_GameObject);		
+		list.Add (local_196_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_204 = GameObjectLogic_Toggle_Target_In_204.ToArray();
+		logic_uScriptAct_Toggle_Target_204 = list.ToArray();
 		
         // Flips local_196.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_204.Toggle( logic_uScriptAct_Toggle_Target_204, logic_uScriptAct_Toggle_IgnoreChildren_204 );
@@ -1161,7 +1161,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Toggle 206 always targets only local_205.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_206 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1175,9 +1175,9 @@ public partial class Health : uScriptLogic
 			local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject;
 		}
 		// One object, so the array length is one.
-		GameObjectLogic_Toggle_Target_In_206.Add (local_205_UnityEngine_GameObject);		
+		list.Add (local_205_UnityEngine_GameObject);		
 		// Stored in the target field for node 206.
-		logic_uScriptAct_Toggle_Target_206 = GameObjectLogic_Toggle_Target_In_206.ToArray();
+		logic_uScriptAct_Toggle_Target_206 = list.ToArray();
 		
         // Uses the IgnoreChildren flag of node 206.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_206.TurnOn( logic_uScriptAct_Toggle_Target_206, logic_uScriptAct_Toggle_IgnoreChildren_206 );
@@ -1194,7 +1194,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for TurnOff.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_206 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1208,9 +1208,9 @@ public partial class Health : uScriptLogic
 			local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_206.Add (local_205_UnityEngine_GameObject);		
+		list.Add (local_205_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_206 = GameObjectLogic_Toggle_Target_In_206.ToArray();
+		logic_uScriptAct_Toggle_Target_206 = list.ToArray();
 		
         // Deactivates local_205.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_206.TurnOff( logic_uScriptAct_Toggle_Target_206, logic_uScriptAct_Toggle_IgnoreChildren_206 );
@@ -1227,7 +1227,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for Toggle.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_206 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1241,9 +1241,9 @@ public partial class Health : uScriptLogic
 			local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_206.Add (local_205_UnityEngine_GameObject);		
+		list.Add (local_205_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_206 = GameObjectLogic_Toggle_Target_In_206.ToArray();
+		logic_uScriptAct_Toggle_Target_206 = list.ToArray();
 		
         // Flips local_205; this is the last step of its chain.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_206.Toggle( logic_uScriptAct_Toggle_Target_206, logic_uScriptAct_Toggle_IgnoreChildren_206 );
@@ -1292,7 +1292,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Toggle 207 always targets only local_191.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_207 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1306,9 +1306,9 @@ public partial class Health : uScriptLogic
 			local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject;
 		}
 		// One object, so the array length is one.
-		GameObjectLogic_Toggle_Target_In_207.Add (local_191_UnityEngine_GameObject);		
+		list.Add (local_191_UnityEngine_GameObject);		
 		// Stored in the target field for node 207.
-		logic_uScriptAct_Toggle_Target_207 = GameObjectLogic_Toggle_Target_In_207.ToArray();
+		logic_uScriptAct_Toggle_Target_207 = list.ToArray();
 		
         // Uses the IgnoreChildren flag of node 207.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_207.TurnOn( logic_uScriptAct_Toggle_Target_207, logic_uScriptAct_Toggle_IgnoreChildren_207 );
@@ -1325,7 +1325,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for TurnOff.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_207 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1339,9 +1339,9 @@ public partial class Health : uScriptLogic
 			local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_207.Add (local_191_UnityEngine_GameObject);		
+		list.Add (local_191_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_207 = GameObjectLogic_Toggle_Target_In_207.ToArray();
+		logic_uScriptAct_Toggle_Target_207 = list.ToArray();
 		
         // Deactivates local_191.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_207.TurnOff( logic_uScriptAct_Toggle_Target_207, logic_uScriptAct_Toggle_IgnoreChildren_207 );
@@ -1358,7 +1358,7 @@ public partial class Health : uScriptLogic
 	{
 
 		// Same one-object target for Toggle.
-		List<GameObject> GameObjectLogic_Toggle_Target_In_207 = new List<GameObject>();
+		List<GameObject> list = new List<GameObject>();
 		
 		// Targets can be a single GameObject, an array, or a List.
 		//	In this Node, we'll convert all to arrays for simplicity.
@@ -1372,9 +1372,9 @@ public partial class Health : uScriptLogic
 			local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject;
 		}
 		// The single object is added.
-		GameObjectLogic_Toggle_Target_In_207.Add (local_191_UnityEngine_GameObject);		
+		list.Add (local_191_UnityEngine_GameObject);		
 		// The target field is refreshed.
-		logic_uScriptAct_Toggle_Target_207 = GameObjectLogic_Toggle_Target_In_207.ToArray();
+		logic_uScriptAct_Toggle_Target_207 = list.ToArray();
 		
         // Flips local_191.
         logic_uScriptAct_Toggle_uScriptAct_Toggle_207.Toggle( logic_uScriptAct_Toggle_Target_207, logic_uScriptAct_Toggle_IgnoreChildren_207 );

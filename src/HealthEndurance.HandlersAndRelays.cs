@@ -1183,13 +1183,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_20()
    {
-      System . Collections . Generic . List < GameObject > local_232_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_19_UnityEngine_GameObject_previous != local_19_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_19_UnityEngine_GameObject_previous = local_19_UnityEngine_GameObject ;
       }
-      local_232_UnityEngine_GameObject_previous_temp . Add ( local_19_UnityEngine_GameObject ) ;
-      logic_uScriptAct_DestroyComponent_Target_20 = local_232_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_19_UnityEngine_GameObject ) ;
+      logic_uScriptAct_DestroyComponent_Target_20 = list . ToArray ( ) ;
       System . Collections . Generic . List < System . String > logic_uScriptAct_DestroyComponent_ComponentName_20_lst = new System . Collections . Generic . List < System . String > ( ) ;
       logic_uScriptAct_DestroyComponent_ComponentName_20_lst . Add ( local_LaserBeam_System_String ) ;
       logic_uScriptAct_DestroyComponent_ComponentName_20 = logic_uScriptAct_DestroyComponent_ComponentName_20_lst . ToArray ( ) ;
@@ -1315,13 +1315,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_8()
    {
-      System . Collections . Generic . List < GameObject > local_233_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject ;
       }
-      local_233_UnityEngine_GameObject_previous_temp . Add ( local_6_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Destroy_Target_8 = local_233_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_6_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Destroy_Target_8 = list . ToArray ( ) ;
       logic_uScriptAct_Destroy_uScriptAct_Destroy_8 . In ( logic_uScriptAct_Destroy_Target_8 , logic_uScriptAct_Destroy_DelayTime_8 ) ;
       logic_uScriptAct_Destroy_WaitOneTick_8 = true ;
    }
@@ -1333,13 +1333,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_13()
    {
-      System . Collections . Generic . List < GameObject > local_234_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_7_UnityEngine_GameObject_previous != local_7_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_7_UnityEngine_GameObject_previous = local_7_UnityEngine_GameObject ;
       }
-      local_234_UnityEngine_GameObject_previous_temp . Add ( local_7_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Destroy_Target_13 = local_234_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_7_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Destroy_Target_13 = list . ToArray ( ) ;
       logic_uScriptAct_Destroy_uScriptAct_Destroy_13 . In ( logic_uScriptAct_Destroy_Target_13 , logic_uScriptAct_Destroy_DelayTime_13 ) ;
       logic_uScriptAct_Destroy_WaitOneTick_13 = true ;
    }
@@ -1351,13 +1351,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_263()
    {
-      System . Collections . Generic . List < GameObject > local_235_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_9_UnityEngine_GameObject_previous != local_9_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_9_UnityEngine_GameObject_previous = local_9_UnityEngine_GameObject ;
       }
-      local_235_UnityEngine_GameObject_previous_temp . Add ( local_9_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Destroy_Target_263 = local_235_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_9_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Destroy_Target_263 = list . ToArray ( ) ;
       logic_uScriptAct_Destroy_uScriptAct_Destroy_263 . In ( logic_uScriptAct_Destroy_Target_263 , logic_uScriptAct_Destroy_DelayTime_263 ) ;
       logic_uScriptAct_Destroy_WaitOneTick_263 = true ;
    }
@@ -1369,23 +1369,23 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_283()
    {
-      System . Collections . Generic . List < GameObject > local_236_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject ;
       }
-      local_236_UnityEngine_GameObject_previous_temp . Add ( local_6_UnityEngine_GameObject ) ;
+      list . Add ( local_6_UnityEngine_GameObject ) ;
       if (local_7_UnityEngine_GameObject_previous != local_7_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_7_UnityEngine_GameObject_previous = local_7_UnityEngine_GameObject ;
       }
-      local_236_UnityEngine_GameObject_previous_temp . Add ( local_7_UnityEngine_GameObject ) ;
+      list . Add ( local_7_UnityEngine_GameObject ) ;
       if (local_9_UnityEngine_GameObject_previous != local_9_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_9_UnityEngine_GameObject_previous = local_9_UnityEngine_GameObject ;
       }
-      local_236_UnityEngine_GameObject_previous_temp . Add ( local_9_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Destroy_Target_283 = local_236_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_9_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Destroy_Target_283 = list . ToArray ( ) ;
       logic_uScriptAct_Destroy_uScriptAct_Destroy_283 . In ( logic_uScriptAct_Destroy_Target_283 , logic_uScriptAct_Destroy_DelayTime_283 ) ;
       logic_uScriptAct_Destroy_WaitOneTick_283 = true ;
    }
@@ -1599,28 +1599,28 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOff_81()
    {
-      System . Collections . Generic . List < GameObject > local_237_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_82_UnityEngine_GameObject_previous != local_82_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_82_UnityEngine_GameObject_previous = local_82_UnityEngine_GameObject ;
       }
-      local_237_UnityEngine_GameObject_previous_temp . Add ( local_82_UnityEngine_GameObject ) ;
+      list . Add ( local_82_UnityEngine_GameObject ) ;
       if (local_168_UnityEngine_GameObject_previous != local_168_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_168_UnityEngine_GameObject_previous = local_168_UnityEngine_GameObject ;
       }
-      local_237_UnityEngine_GameObject_previous_temp . Add ( local_168_UnityEngine_GameObject ) ;
+      list . Add ( local_168_UnityEngine_GameObject ) ;
       if (local_188_UnityEngine_GameObject_previous != local_188_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_188_UnityEngine_GameObject_previous = local_188_UnityEngine_GameObject ;
       }
-      local_237_UnityEngine_GameObject_previous_temp . Add ( local_188_UnityEngine_GameObject ) ;
+      list . Add ( local_188_UnityEngine_GameObject ) ;
       if (local_224_UnityEngine_GameObject_previous != local_224_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_224_UnityEngine_GameObject_previous = local_224_UnityEngine_GameObject ;
       }
-      local_237_UnityEngine_GameObject_previous_temp . Add ( local_224_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_81 = local_237_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_224_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_81 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_81 . TurnOff ( logic_uScriptAct_Toggle_Target_81 , logic_uScriptAct_Toggle_IgnoreChildren_81 ) ;
    }
    
@@ -1641,13 +1641,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_83()
    {
-      System . Collections . Generic . List < GameObject > local_238_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_84_UnityEngine_GameObject_previous != local_84_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_84_UnityEngine_GameObject_previous = local_84_UnityEngine_GameObject ;
       }
-      local_238_UnityEngine_GameObject_previous_temp . Add ( local_84_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_83 = local_238_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_84_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_83 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_83 . Toggle ( logic_uScriptAct_Toggle_Target_83 , logic_uScriptAct_Toggle_IgnoreChildren_83 ) ;
    }
    
@@ -1688,13 +1688,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_86()
    {
-      System . Collections . Generic . List < GameObject > local_239_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_87_UnityEngine_GameObject_previous != local_87_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_87_UnityEngine_GameObject_previous = local_87_UnityEngine_GameObject ;
       }
-      local_239_UnityEngine_GameObject_previous_temp . Add ( local_87_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_86 = local_239_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_87_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_86 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_86 . Toggle ( logic_uScriptAct_Toggle_Target_86 , logic_uScriptAct_Toggle_IgnoreChildren_86 ) ;
    }
    
@@ -1735,13 +1735,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_89()
    {
-      System . Collections . Generic . List < GameObject > local_240_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_90_UnityEngine_GameObject_previous != local_90_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_90_UnityEngine_GameObject_previous = local_90_UnityEngine_GameObject ;
       }
-      local_240_UnityEngine_GameObject_previous_temp . Add ( local_90_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_89 = local_240_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_90_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_89 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_89 . Toggle ( logic_uScriptAct_Toggle_Target_89 , logic_uScriptAct_Toggle_IgnoreChildren_89 ) ;
    }
    
@@ -1782,13 +1782,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_92()
    {
-      System . Collections . Generic . List < GameObject > local_241_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_93_UnityEngine_GameObject_previous != local_93_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_93_UnityEngine_GameObject_previous = local_93_UnityEngine_GameObject ;
       }
-      local_241_UnityEngine_GameObject_previous_temp . Add ( local_93_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_92 = local_241_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_93_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_92 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_92 . Toggle ( logic_uScriptAct_Toggle_Target_92 , logic_uScriptAct_Toggle_IgnoreChildren_92 ) ;
    }
    
@@ -1829,13 +1829,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_97()
    {
-      System . Collections . Generic . List < GameObject > local_242_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_95_UnityEngine_GameObject_previous != local_95_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_95_UnityEngine_GameObject_previous = local_95_UnityEngine_GameObject ;
       }
-      local_242_UnityEngine_GameObject_previous_temp . Add ( local_95_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_97 = local_242_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_95_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_97 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_97 . Toggle ( logic_uScriptAct_Toggle_Target_97 , logic_uScriptAct_Toggle_IgnoreChildren_97 ) ;
    }
    
@@ -1875,13 +1875,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_99()
    {
-      System . Collections . Generic . List < GameObject > local_243_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_98_UnityEngine_GameObject_previous != local_98_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_98_UnityEngine_GameObject_previous = local_98_UnityEngine_GameObject ;
       }
-      local_243_UnityEngine_GameObject_previous_temp . Add ( local_98_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_99 = local_243_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_98_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_99 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_99 . Toggle ( logic_uScriptAct_Toggle_Target_99 , logic_uScriptAct_Toggle_IgnoreChildren_99 ) ;
    }
    
@@ -1892,13 +1892,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_165()
    {
-      System . Collections . Generic . List < GameObject > local_244_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_166_UnityEngine_GameObject_previous != local_166_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_166_UnityEngine_GameObject_previous = local_166_UnityEngine_GameObject ;
       }
-      local_244_UnityEngine_GameObject_previous_temp . Add ( local_166_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_165 = local_244_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_166_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_165 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_165 . In ( logic_uScriptAct_MoveToLocation_targetArray_165 , logic_uScriptAct_MoveToLocation_location_165 , logic_uScriptAct_MoveToLocation_asOffset_165 , logic_uScriptAct_MoveToLocation_totalTime_165 ) ;
    }
    
@@ -1908,13 +1908,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_167()
    {
-      System . Collections . Generic . List < GameObject > local_245_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_166_UnityEngine_GameObject_previous != local_166_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_166_UnityEngine_GameObject_previous = local_166_UnityEngine_GameObject ;
       }
-      local_245_UnityEngine_GameObject_previous_temp . Add ( local_166_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_167 = local_245_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_166_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_167 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_167 . In ( logic_uScriptAct_MoveToLocation_targetArray_167 , logic_uScriptAct_MoveToLocation_location_167 , logic_uScriptAct_MoveToLocation_asOffset_167 , logic_uScriptAct_MoveToLocation_totalTime_167 ) ;
    }
    
@@ -1937,13 +1937,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_161()
    {
-      System . Collections . Generic . List < GameObject > local_246_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_164_UnityEngine_GameObject_previous != local_164_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_164_UnityEngine_GameObject_previous = local_164_UnityEngine_GameObject ;
       }
-      local_246_UnityEngine_GameObject_previous_temp . Add ( local_164_UnityEngine_GameObject ) ;
-      logic_uScriptAct_PlaySound_target_161 = local_246_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_164_UnityEngine_GameObject ) ;
+      logic_uScriptAct_PlaySound_target_161 = list . ToArray ( ) ;
       logic_uScriptAct_PlaySound_audioClip_161 = local_163_UnityEngine_AudioClip ;
       logic_uScriptAct_PlaySound_uScriptAct_PlaySound_161 . In ( logic_uScriptAct_PlaySound_target_161 , logic_uScriptAct_PlaySound_audioClip_161 , logic_uScriptAct_PlaySound_volume_161 , logic_uScriptAct_PlaySound_loop_161 ) ;
    }
@@ -1965,13 +1965,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_169()
    {
-      System . Collections . Generic . List < GameObject > local_247_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_174_UnityEngine_GameObject_previous != local_174_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_174_UnityEngine_GameObject_previous = local_174_UnityEngine_GameObject ;
       }
-      local_247_UnityEngine_GameObject_previous_temp . Add ( local_174_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_169 = local_247_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_174_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_169 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_169 . Toggle ( logic_uScriptAct_Toggle_Target_169 , logic_uScriptAct_Toggle_IgnoreChildren_169 ) ;
    }
    
@@ -2012,13 +2012,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_171()
    {
-      System . Collections . Generic . List < GameObject > local_248_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_175_UnityEngine_GameObject_previous != local_175_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_175_UnityEngine_GameObject_previous = local_175_UnityEngine_GameObject ;
       }
-      local_248_UnityEngine_GameObject_previous_temp . Add ( local_175_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_171 = local_248_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_175_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_171 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_171 . Toggle ( logic_uScriptAct_Toggle_Target_171 , logic_uScriptAct_Toggle_IgnoreChildren_171 ) ;
    }
    
@@ -2059,13 +2059,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_172()
    {
-      System . Collections . Generic . List < GameObject > local_249_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_177_UnityEngine_GameObject_previous != local_177_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_177_UnityEngine_GameObject_previous = local_177_UnityEngine_GameObject ;
       }
-      local_249_UnityEngine_GameObject_previous_temp . Add ( local_177_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_172 = local_249_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_177_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_172 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_172 . Toggle ( logic_uScriptAct_Toggle_Target_172 , logic_uScriptAct_Toggle_IgnoreChildren_172 ) ;
    }
    
@@ -2106,13 +2106,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_176()
    {
-      System . Collections . Generic . List < GameObject > local_250_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_180_UnityEngine_GameObject_previous != local_180_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_180_UnityEngine_GameObject_previous = local_180_UnityEngine_GameObject ;
       }
-      local_250_UnityEngine_GameObject_previous_temp . Add ( local_180_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_176 = local_250_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_180_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_176 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_176 . Toggle ( logic_uScriptAct_Toggle_Target_176 , logic_uScriptAct_Toggle_IgnoreChildren_176 ) ;
    }
    
@@ -2153,13 +2153,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_181()
    {
-      System . Collections . Generic . List < GameObject > local_251_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_257_UnityEngine_GameObject_previous != local_257_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_257_UnityEngine_GameObject_previous = local_257_UnityEngine_GameObject ;
       }
-      local_251_UnityEngine_GameObject_previous_temp . Add ( local_257_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_181 = local_251_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_257_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_181 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_181 . Toggle ( logic_uScriptAct_Toggle_Target_181 , logic_uScriptAct_Toggle_IgnoreChildren_181 ) ;
    }
    
@@ -2199,13 +2199,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_179()
    {
-      System . Collections . Generic . List < GameObject > local_252_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_182_UnityEngine_GameObject_previous != local_182_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_182_UnityEngine_GameObject_previous = local_182_UnityEngine_GameObject ;
       }
-      local_252_UnityEngine_GameObject_previous_temp . Add ( local_182_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_179 = local_252_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_182_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_179 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_179 . Toggle ( logic_uScriptAct_Toggle_Target_179 , logic_uScriptAct_Toggle_IgnoreChildren_179 ) ;
    }
    
@@ -2216,13 +2216,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_225()
    {
-      System . Collections . Generic . List < GameObject > local_253_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_242_UnityEngine_GameObject_previous != local_242_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_242_UnityEngine_GameObject_previous = local_242_UnityEngine_GameObject ;
       }
-      local_253_UnityEngine_GameObject_previous_temp . Add ( local_242_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_225 = local_253_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_242_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_225 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_225 . Toggle ( logic_uScriptAct_Toggle_Target_225 , logic_uScriptAct_Toggle_IgnoreChildren_225 ) ;
    }
    
@@ -2263,13 +2263,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_228()
    {
-      System . Collections . Generic . List < GameObject > local_254_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_243_UnityEngine_GameObject_previous != local_243_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_243_UnityEngine_GameObject_previous = local_243_UnityEngine_GameObject ;
       }
-      local_254_UnityEngine_GameObject_previous_temp . Add ( local_243_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_228 = local_254_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_243_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_228 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_228 . Toggle ( logic_uScriptAct_Toggle_Target_228 , logic_uScriptAct_Toggle_IgnoreChildren_228 ) ;
    }
    
@@ -2310,13 +2310,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_229()
    {
-      System . Collections . Generic . List < GameObject > local_255_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_244_UnityEngine_GameObject_previous != local_244_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_244_UnityEngine_GameObject_previous = local_244_UnityEngine_GameObject ;
       }
-      local_255_UnityEngine_GameObject_previous_temp . Add ( local_244_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_229 = local_255_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_244_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_229 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_229 . Toggle ( logic_uScriptAct_Toggle_Target_229 , logic_uScriptAct_Toggle_IgnoreChildren_229 ) ;
    }
    
@@ -2357,13 +2357,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_235()
    {
-      System . Collections . Generic . List < GameObject > local_256_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_245_UnityEngine_GameObject_previous != local_245_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_245_UnityEngine_GameObject_previous = local_245_UnityEngine_GameObject ;
       }
-      local_256_UnityEngine_GameObject_previous_temp . Add ( local_245_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_235 = local_256_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_245_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_235 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_235 . Toggle ( logic_uScriptAct_Toggle_Target_235 , logic_uScriptAct_Toggle_IgnoreChildren_235 ) ;
    }
    
@@ -2404,13 +2404,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_237()
    {
-      System . Collections . Generic . List < GameObject > local_257_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_246_UnityEngine_GameObject_previous != local_246_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_246_UnityEngine_GameObject_previous = local_246_UnityEngine_GameObject ;
       }
-      local_257_UnityEngine_GameObject_previous_temp . Add ( local_246_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_237 = local_257_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_246_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_237 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_237 . Toggle ( logic_uScriptAct_Toggle_Target_237 , logic_uScriptAct_Toggle_IgnoreChildren_237 ) ;
    }
    
@@ -2450,13 +2450,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_Toggle_239()
    {
-      System . Collections . Generic . List < GameObject > local_258_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_247_UnityEngine_GameObject_previous != local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_247_UnityEngine_GameObject_previous = local_247_UnityEngine_GameObject ;
       }
-      local_258_UnityEngine_GameObject_previous_temp . Add ( local_247_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_239 = local_258_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_247_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_239 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_239 . Toggle ( logic_uScriptAct_Toggle_Target_239 , logic_uScriptAct_Toggle_IgnoreChildren_239 ) ;
    }
    
@@ -2467,13 +2467,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_248()
    {
-      System . Collections . Generic . List < GameObject > local_259_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_247_UnityEngine_GameObject_previous != local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_247_UnityEngine_GameObject_previous = local_247_UnityEngine_GameObject ;
       }
-      local_259_UnityEngine_GameObject_previous_temp . Add ( local_247_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_248 = local_259_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_247_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_248 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_248 . In ( logic_uScriptAct_MoveToLocation_targetArray_248 , logic_uScriptAct_MoveToLocation_location_248 , logic_uScriptAct_MoveToLocation_asOffset_248 , logic_uScriptAct_MoveToLocation_totalTime_248 ) ;
    }
    
@@ -2483,13 +2483,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_249()
    {
-      System . Collections . Generic . List < GameObject > local_260_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_247_UnityEngine_GameObject_previous != local_247_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_247_UnityEngine_GameObject_previous = local_247_UnityEngine_GameObject ;
       }
-      local_260_UnityEngine_GameObject_previous_temp . Add ( local_247_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_249 = local_260_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_247_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_249 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_249 . In ( logic_uScriptAct_MoveToLocation_targetArray_249 , logic_uScriptAct_MoveToLocation_location_249 , logic_uScriptAct_MoveToLocation_asOffset_249 , logic_uScriptAct_MoveToLocation_totalTime_249 ) ;
    }
    
@@ -2507,18 +2507,18 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOff_137()
    {
-      System . Collections . Generic . List < GameObject > local_261_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_132_UnityEngine_GameObject_previous != local_132_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_132_UnityEngine_GameObject_previous = local_132_UnityEngine_GameObject ;
       }
-      local_261_UnityEngine_GameObject_previous_temp . Add ( local_132_UnityEngine_GameObject ) ;
+      list . Add ( local_132_UnityEngine_GameObject ) ;
       if (local_133_UnityEngine_GameObject_previous != local_133_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_133_UnityEngine_GameObject_previous = local_133_UnityEngine_GameObject ;
       }
-      local_261_UnityEngine_GameObject_previous_temp . Add ( local_133_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_137 = local_261_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_133_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_137 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_137 . TurnOff ( logic_uScriptAct_Toggle_Target_137 , logic_uScriptAct_Toggle_IgnoreChildren_137 ) ;
    }
    
@@ -2536,18 +2536,18 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOff_117()
    {
-      System . Collections . Generic . List < GameObject > local_262_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_115_UnityEngine_GameObject_previous != local_115_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_115_UnityEngine_GameObject_previous = local_115_UnityEngine_GameObject ;
       }
-      local_262_UnityEngine_GameObject_previous_temp . Add ( local_115_UnityEngine_GameObject ) ;
+      list . Add ( local_115_UnityEngine_GameObject ) ;
       if (local_116_UnityEngine_GameObject_previous != local_116_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_116_UnityEngine_GameObject_previous = local_116_UnityEngine_GameObject ;
       }
-      local_262_UnityEngine_GameObject_previous_temp . Add ( local_116_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_117 = local_262_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_116_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_117 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_117 . TurnOff ( logic_uScriptAct_Toggle_Target_117 , logic_uScriptAct_Toggle_IgnoreChildren_117 ) ;
    }
    
@@ -2557,13 +2557,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_107()
    {
-      System . Collections . Generic . List < GameObject > local_263_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_108_UnityEngine_GameObject_previous != local_108_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_108_UnityEngine_GameObject_previous = local_108_UnityEngine_GameObject ;
       }
-      local_263_UnityEngine_GameObject_previous_temp . Add ( local_108_UnityEngine_GameObject ) ;
-      logic_uScriptAct_PlayAnimation_Target_107 = local_263_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_108_UnityEngine_GameObject ) ;
+      logic_uScriptAct_PlayAnimation_Target_107 = list . ToArray ( ) ;
       logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_107 . In ( logic_uScriptAct_PlayAnimation_Target_107 , logic_uScriptAct_PlayAnimation_Animation_107 , logic_uScriptAct_PlayAnimation_SpeedFactor_107 , logic_uScriptAct_PlayAnimation_AnimWrapMode_107 , logic_uScriptAct_PlayAnimation_StopOtherAnimations_107 ) ;
    }
    
@@ -2592,13 +2592,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_122()
    {
-      System . Collections . Generic . List < GameObject > local_264_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_123_UnityEngine_GameObject_previous != local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_123_UnityEngine_GameObject_previous = local_123_UnityEngine_GameObject ;
       }
-      local_264_UnityEngine_GameObject_previous_temp . Add ( local_123_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_122 = local_264_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_123_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_122 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_location_122 = local_126_UnityEngine_Vector3 ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_122 . In ( logic_uScriptAct_MoveToLocation_targetArray_122 , logic_uScriptAct_MoveToLocation_location_122 , logic_uScriptAct_MoveToLocation_asOffset_122 , logic_uScriptAct_MoveToLocation_totalTime_122 ) ;
    }
@@ -2610,13 +2610,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_127()
    {
-      System . Collections . Generic . List < GameObject > local_265_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_123_UnityEngine_GameObject_previous != local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_123_UnityEngine_GameObject_previous = local_123_UnityEngine_GameObject ;
       }
-      local_265_UnityEngine_GameObject_previous_temp . Add ( local_123_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_127 = local_265_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_123_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_127 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_127 . In ( logic_uScriptAct_MoveToLocation_targetArray_127 , logic_uScriptAct_MoveToLocation_location_127 , logic_uScriptAct_MoveToLocation_asOffset_127 , logic_uScriptAct_MoveToLocation_totalTime_127 ) ;
    }
    
@@ -2626,13 +2626,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_128()
    {
-      System . Collections . Generic . List < GameObject > local_266_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_123_UnityEngine_GameObject_previous != local_123_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_123_UnityEngine_GameObject_previous = local_123_UnityEngine_GameObject ;
       }
-      local_266_UnityEngine_GameObject_previous_temp . Add ( local_123_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_128 = local_266_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_123_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_128 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_128 . In ( logic_uScriptAct_MoveToLocation_targetArray_128 , logic_uScriptAct_MoveToLocation_location_128 , logic_uScriptAct_MoveToLocation_asOffset_128 , logic_uScriptAct_MoveToLocation_totalTime_128 ) ;
    }
    
@@ -2655,13 +2655,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_262()
    {
-      System . Collections . Generic . List < GameObject > local_267_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_253_UnityEngine_GameObject_previous != local_253_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_253_UnityEngine_GameObject_previous = local_253_UnityEngine_GameObject ;
       }
-      local_267_UnityEngine_GameObject_previous_temp . Add ( local_253_UnityEngine_GameObject ) ;
-      logic_uScriptAct_PlaySound_target_262 = local_267_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_253_UnityEngine_GameObject ) ;
+      logic_uScriptAct_PlaySound_target_262 = list . ToArray ( ) ;
       logic_uScriptAct_PlaySound_audioClip_262 = local_Victory_UnityEngine_AudioClip ;
       logic_uScriptAct_PlaySound_uScriptAct_PlaySound_262 . In ( logic_uScriptAct_PlaySound_target_262 , logic_uScriptAct_PlaySound_audioClip_262 , logic_uScriptAct_PlaySound_volume_262 , logic_uScriptAct_PlaySound_loop_262 ) ;
    }
@@ -2695,13 +2695,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_119()
    {
-      System . Collections . Generic . List < GameObject > local_268_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_120_UnityEngine_GameObject_previous != local_120_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_120_UnityEngine_GameObject_previous = local_120_UnityEngine_GameObject ;
       }
-      local_268_UnityEngine_GameObject_previous_temp . Add ( local_120_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_119 = local_268_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_120_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_119 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_119 . In ( logic_uScriptAct_MoveToLocation_targetArray_119 , logic_uScriptAct_MoveToLocation_location_119 , logic_uScriptAct_MoveToLocation_asOffset_119 , logic_uScriptAct_MoveToLocation_totalTime_119 ) ;
    }
    
@@ -2733,13 +2733,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_250()
    {
-      System . Collections . Generic . List < GameObject > local_269_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_279_UnityEngine_GameObject_previous != local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_279_UnityEngine_GameObject_previous = local_279_UnityEngine_GameObject ;
       }
-      local_269_UnityEngine_GameObject_previous_temp . Add ( local_279_UnityEngine_GameObject ) ;
-      logic_uScriptAct_PlayAnimation_Target_250 = local_269_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_279_UnityEngine_GameObject ) ;
+      logic_uScriptAct_PlayAnimation_Target_250 = list . ToArray ( ) ;
       logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_250 . In ( logic_uScriptAct_PlayAnimation_Target_250 , logic_uScriptAct_PlayAnimation_Animation_250 , logic_uScriptAct_PlayAnimation_SpeedFactor_250 , logic_uScriptAct_PlayAnimation_AnimWrapMode_250 , logic_uScriptAct_PlayAnimation_StopOtherAnimations_250 ) ;
    }
    
@@ -2762,13 +2762,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_252()
    {
-      System . Collections . Generic . List < GameObject > local_270_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_253_UnityEngine_GameObject_previous != local_253_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_253_UnityEngine_GameObject_previous = local_253_UnityEngine_GameObject ;
       }
-      local_270_UnityEngine_GameObject_previous_temp . Add ( local_253_UnityEngine_GameObject ) ;
-      logic_uScriptAct_PlaySound_target_252 = local_270_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_253_UnityEngine_GameObject ) ;
+      logic_uScriptAct_PlaySound_target_252 = list . ToArray ( ) ;
       logic_uScriptAct_PlaySound_audioClip_252 = local_Defeat_UnityEngine_AudioClip ;
       logic_uScriptAct_PlaySound_uScriptAct_PlaySound_252 . In ( logic_uScriptAct_PlaySound_target_252 , logic_uScriptAct_PlaySound_audioClip_252 , logic_uScriptAct_PlaySound_volume_252 , logic_uScriptAct_PlaySound_loop_252 ) ;
    }
@@ -2797,18 +2797,18 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_259()
    {
-      System . Collections . Generic . List < GameObject > local_271_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_138_UnityEngine_GameObject_previous != local_138_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_138_UnityEngine_GameObject_previous = local_138_UnityEngine_GameObject ;
       }
-      local_271_UnityEngine_GameObject_previous_temp . Add ( local_138_UnityEngine_GameObject ) ;
+      list . Add ( local_138_UnityEngine_GameObject ) ;
       if (local_139_UnityEngine_GameObject_previous != local_139_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_139_UnityEngine_GameObject_previous = local_139_UnityEngine_GameObject ;
       }
-      local_271_UnityEngine_GameObject_previous_temp . Add ( local_139_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_259 = local_271_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_139_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_259 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_location_259 = local_141_UnityEngine_Vector3 ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_259 . In ( logic_uScriptAct_MoveToLocation_targetArray_259 , logic_uScriptAct_MoveToLocation_location_259 , logic_uScriptAct_MoveToLocation_asOffset_259 , logic_uScriptAct_MoveToLocation_totalTime_259 ) ;
    }
@@ -2819,13 +2819,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_260()
    {
-      System . Collections . Generic . List < GameObject > local_272_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_261_UnityEngine_GameObject_previous != local_261_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_261_UnityEngine_GameObject_previous = local_261_UnityEngine_GameObject ;
       }
-      local_272_UnityEngine_GameObject_previous_temp . Add ( local_261_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_260 = local_272_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_261_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_260 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_260 . In ( logic_uScriptAct_MoveToLocation_targetArray_260 , logic_uScriptAct_MoveToLocation_location_260 , logic_uScriptAct_MoveToLocation_asOffset_260 , logic_uScriptAct_MoveToLocation_totalTime_260 ) ;
    }
    
@@ -2867,13 +2867,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOff_147()
    {
-      System . Collections . Generic . List < GameObject > local_273_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_142_UnityEngine_GameObject_previous != local_142_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_142_UnityEngine_GameObject_previous = local_142_UnityEngine_GameObject ;
       }
-      local_273_UnityEngine_GameObject_previous_temp . Add ( local_142_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_147 = local_273_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_142_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_147 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_147 . TurnOff ( logic_uScriptAct_Toggle_Target_147 , logic_uScriptAct_Toggle_IgnoreChildren_147 ) ;
    }
    
@@ -2891,13 +2891,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOff_148()
    {
-      System . Collections . Generic . List < GameObject > local_274_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_143_UnityEngine_GameObject_previous != local_143_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_143_UnityEngine_GameObject_previous = local_143_UnityEngine_GameObject ;
       }
-      local_274_UnityEngine_GameObject_previous_temp . Add ( local_143_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_148 = local_274_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_143_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_148 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_148 . TurnOff ( logic_uScriptAct_Toggle_Target_148 , logic_uScriptAct_Toggle_IgnoreChildren_148 ) ;
    }
    
@@ -2956,13 +2956,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_277()
    {
-      System . Collections . Generic . List < GameObject > local_275_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_279_UnityEngine_GameObject_previous != local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_279_UnityEngine_GameObject_previous = local_279_UnityEngine_GameObject ;
       }
-      local_275_UnityEngine_GameObject_previous_temp . Add ( local_279_UnityEngine_GameObject ) ;
-      logic_uScriptAct_StopAnimation_Target_277 = local_275_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_279_UnityEngine_GameObject ) ;
+      logic_uScriptAct_StopAnimation_Target_277 = list . ToArray ( ) ;
       logic_uScriptAct_StopAnimation_uScriptAct_StopAnimation_277 . In ( logic_uScriptAct_StopAnimation_Target_277 , logic_uScriptAct_StopAnimation_AnimationName_277 ) ;
       {
          bool test = logic_uScriptAct_StopAnimation_uScriptAct_StopAnimation_277 . Out ;
@@ -3011,13 +3011,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOff_280()
    {
-      System . Collections . Generic . List < GameObject > local_276_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_279_UnityEngine_GameObject_previous != local_279_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_279_UnityEngine_GameObject_previous = local_279_UnityEngine_GameObject ;
       }
-      local_276_UnityEngine_GameObject_previous_temp . Add ( local_279_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_280 = local_276_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_279_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_280 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_280 . TurnOff ( logic_uScriptAct_Toggle_Target_280 , logic_uScriptAct_Toggle_IgnoreChildren_280 ) ;
    }
    
@@ -3037,13 +3037,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOn_282()
    {
-      System . Collections . Generic . List < GameObject > local_277_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_281_UnityEngine_GameObject_previous != local_281_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_281_UnityEngine_GameObject_previous = local_281_UnityEngine_GameObject ;
       }
-      local_277_UnityEngine_GameObject_previous_temp . Add ( local_281_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_282 = local_277_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_281_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_282 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_282 . TurnOn ( logic_uScriptAct_Toggle_Target_282 , logic_uScriptAct_Toggle_IgnoreChildren_282 ) ;
    }
    
@@ -3053,13 +3053,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_275()
    {
-      System . Collections . Generic . List < GameObject > local_278_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_276_UnityEngine_GameObject_previous != local_276_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_276_UnityEngine_GameObject_previous = local_276_UnityEngine_GameObject ;
       }
-      local_278_UnityEngine_GameObject_previous_temp . Add ( local_276_UnityEngine_GameObject ) ;
-      logic_uScriptAct_PlayAnimation_Target_275 = local_278_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_276_UnityEngine_GameObject ) ;
+      logic_uScriptAct_PlayAnimation_Target_275 = list . ToArray ( ) ;
       logic_uScriptAct_PlayAnimation_uScriptAct_PlayAnimation_275 . In ( logic_uScriptAct_PlayAnimation_Target_275 , logic_uScriptAct_PlayAnimation_Animation_275 , logic_uScriptAct_PlayAnimation_SpeedFactor_275 , logic_uScriptAct_PlayAnimation_AnimWrapMode_275 , logic_uScriptAct_PlayAnimation_StopOtherAnimations_275 ) ;
    }
    
@@ -3069,13 +3069,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_273()
    {
-      System . Collections . Generic . List < GameObject > local_279_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_274_UnityEngine_GameObject_previous != local_274_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_274_UnityEngine_GameObject_previous = local_274_UnityEngine_GameObject ;
       }
-      local_279_UnityEngine_GameObject_previous_temp . Add ( local_274_UnityEngine_GameObject ) ;
-      logic_uScriptAct_PlaySound_target_273 = local_279_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_274_UnityEngine_GameObject ) ;
+      logic_uScriptAct_PlaySound_target_273 = list . ToArray ( ) ;
       logic_uScriptAct_PlaySound_audioClip_273 = local_Defeat1_UnityEngine_AudioClip ;
       logic_uScriptAct_PlaySound_uScriptAct_PlaySound_273 . In ( logic_uScriptAct_PlaySound_target_273 , logic_uScriptAct_PlaySound_audioClip_273 , logic_uScriptAct_PlaySound_volume_273 , logic_uScriptAct_PlaySound_loop_273 ) ;
    }
@@ -3094,13 +3094,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOff_264()
    {
-      System . Collections . Generic . List < GameObject > local_280_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_266_UnityEngine_GameObject_previous != local_266_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_266_UnityEngine_GameObject_previous = local_266_UnityEngine_GameObject ;
       }
-      local_280_UnityEngine_GameObject_previous_temp . Add ( local_266_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_264 = local_280_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_266_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_264 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_264 . TurnOff ( logic_uScriptAct_Toggle_Target_264 , logic_uScriptAct_Toggle_IgnoreChildren_264 ) ;
    }
    

@@ -4,7 +4,7 @@ public partial class HealthEndurance : uScriptLogic
 {
    private void Relay_In_185()
    {
-      System . Collections . Generic . List < GameObject > local_205_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       // This refreshes the cached previous reference when the bound object has changed, or on
       // every call while events are not registered. The target array below is built from the
       // current field either way, so the cached copy never changes which object gets moved.
@@ -15,8 +15,8 @@ public partial class HealthEndurance : uScriptLogic
       // A new one-element list is built on each call because the move node takes an array of
       // targets. If the field is null, the array still has length 1 with a null entry, not length
       // 0.
-      local_205_UnityEngine_GameObject_previous_temp . Add ( local_187_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_185 = local_205_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_187_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_185 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_185 . In ( logic_uScriptAct_MoveToLocation_targetArray_185 , logic_uScriptAct_MoveToLocation_location_185 , logic_uScriptAct_MoveToLocation_asOffset_185 , logic_uScriptAct_MoveToLocation_totalTime_185 ) ;
    }
    
@@ -26,13 +26,13 @@ public partial class HealthEndurance : uScriptLogic
    /// </summary>
    private void Relay_Cancel_185()
    {
-      System . Collections . Generic . List < GameObject > local_206_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject ;
       }
-      local_206_UnityEngine_GameObject_previous_temp . Add ( local_187_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_185 = local_206_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_187_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_185 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_185 . Cancel ( logic_uScriptAct_MoveToLocation_targetArray_185 , logic_uScriptAct_MoveToLocation_location_185 , logic_uScriptAct_MoveToLocation_asOffset_185 , logic_uScriptAct_MoveToLocation_totalTime_185 ) ;
    }
    
@@ -49,25 +49,25 @@ public partial class HealthEndurance : uScriptLogic
    /// </summary>
    private void Relay_In_186()
    {
-      System . Collections . Generic . List < GameObject > local_207_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject ;
       }
-      local_207_UnityEngine_GameObject_previous_temp . Add ( local_187_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_186 = local_207_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_187_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_186 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_186 . In ( logic_uScriptAct_MoveToLocation_targetArray_186 , logic_uScriptAct_MoveToLocation_location_186 , logic_uScriptAct_MoveToLocation_asOffset_186 , logic_uScriptAct_MoveToLocation_totalTime_186 ) ;
    }
    
    private void Relay_Cancel_186()
    {
-      System . Collections . Generic . List < GameObject > local_208_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_187_UnityEngine_GameObject_previous != local_187_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_187_UnityEngine_GameObject_previous = local_187_UnityEngine_GameObject ;
       }
-      local_208_UnityEngine_GameObject_previous_temp . Add ( local_187_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_186 = local_208_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_187_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_186 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_186 . Cancel ( logic_uScriptAct_MoveToLocation_targetArray_186 , logic_uScriptAct_MoveToLocation_location_186 , logic_uScriptAct_MoveToLocation_asOffset_186 , logic_uScriptAct_MoveToLocation_totalTime_186 ) ;
    }
    
@@ -98,37 +98,37 @@ public partial class HealthEndurance : uScriptLogic
    /// </summary>
    private void Relay_TurnOn_190()
    {
-      System . Collections . Generic . List < GameObject > local_209_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_189_UnityEngine_GameObject_previous != local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject ;
       }
-      local_209_UnityEngine_GameObject_previous_temp . Add ( local_189_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_190 = local_209_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_189_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_190 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_190 . TurnOn ( logic_uScriptAct_Toggle_Target_190 , logic_uScriptAct_Toggle_IgnoreChildren_190 ) ;
    }
    
    private void Relay_TurnOff_190()
    {
-      System . Collections . Generic . List < GameObject > local_210_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_189_UnityEngine_GameObject_previous != local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject ;
       }
-      local_210_UnityEngine_GameObject_previous_temp . Add ( local_189_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_190 = local_210_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_189_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_190 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_190 . TurnOff ( logic_uScriptAct_Toggle_Target_190 , logic_uScriptAct_Toggle_IgnoreChildren_190 ) ;
    }
    
    private void Relay_Toggle_190()
    {
-      System . Collections . Generic . List < GameObject > local_211_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_189_UnityEngine_GameObject_previous != local_189_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_189_UnityEngine_GameObject_previous = local_189_UnityEngine_GameObject ;
       }
-      local_211_UnityEngine_GameObject_previous_temp . Add ( local_189_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_190 = local_211_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_189_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_190 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_190 . Toggle ( logic_uScriptAct_Toggle_Target_190 , logic_uScriptAct_Toggle_IgnoreChildren_190 ) ;
    }
    
@@ -150,37 +150,37 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOn_192()
    {
-      System . Collections . Generic . List < GameObject > local_212_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_194_UnityEngine_GameObject_previous != local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject ;
       }
-      local_212_UnityEngine_GameObject_previous_temp . Add ( local_194_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_192 = local_212_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_194_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_192 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_192 . TurnOn ( logic_uScriptAct_Toggle_Target_192 , logic_uScriptAct_Toggle_IgnoreChildren_192 ) ;
    }
    
    private void Relay_TurnOff_192()
    {
-      System . Collections . Generic . List < GameObject > local_213_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_194_UnityEngine_GameObject_previous != local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject ;
       }
-      local_213_UnityEngine_GameObject_previous_temp . Add ( local_194_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_192 = local_213_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_194_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_192 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_192 . TurnOff ( logic_uScriptAct_Toggle_Target_192 , logic_uScriptAct_Toggle_IgnoreChildren_192 ) ;
    }
    
    private void Relay_Toggle_192()
    {
-      System . Collections . Generic . List < GameObject > local_214_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_194_UnityEngine_GameObject_previous != local_194_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_194_UnityEngine_GameObject_previous = local_194_UnityEngine_GameObject ;
       }
-      local_214_UnityEngine_GameObject_previous_temp . Add ( local_194_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_192 = local_214_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_194_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_192 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_192 . Toggle ( logic_uScriptAct_Toggle_Target_192 , logic_uScriptAct_Toggle_IgnoreChildren_192 ) ;
    }
    
@@ -203,37 +203,37 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOn_193()
    {
-      System . Collections . Generic . List < GameObject > local_215_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_201_UnityEngine_GameObject_previous != local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject ;
       }
-      local_215_UnityEngine_GameObject_previous_temp . Add ( local_201_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_193 = local_215_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_201_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_193 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_193 . TurnOn ( logic_uScriptAct_Toggle_Target_193 , logic_uScriptAct_Toggle_IgnoreChildren_193 ) ;
    }
    
    private void Relay_TurnOff_193()
    {
-      System . Collections . Generic . List < GameObject > local_216_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_201_UnityEngine_GameObject_previous != local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject ;
       }
-      local_216_UnityEngine_GameObject_previous_temp . Add ( local_201_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_193 = local_216_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_201_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_193 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_193 . TurnOff ( logic_uScriptAct_Toggle_Target_193 , logic_uScriptAct_Toggle_IgnoreChildren_193 ) ;
    }
    
    private void Relay_Toggle_193()
    {
-      System . Collections . Generic . List < GameObject > local_217_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_201_UnityEngine_GameObject_previous != local_201_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_201_UnityEngine_GameObject_previous = local_201_UnityEngine_GameObject ;
       }
-      local_217_UnityEngine_GameObject_previous_temp . Add ( local_201_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_193 = local_217_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_201_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_193 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_193 . Toggle ( logic_uScriptAct_Toggle_Target_193 , logic_uScriptAct_Toggle_IgnoreChildren_193 ) ;
    }
    
@@ -322,13 +322,13 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_In_200()
    {
-      System . Collections . Generic . List < GameObject > local_218_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
-      local_218_UnityEngine_GameObject_previous_temp . Add ( local_198_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_200 = local_218_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_198_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_200 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_200 . In ( logic_uScriptAct_MoveToLocation_targetArray_200 , logic_uScriptAct_MoveToLocation_location_200 , logic_uScriptAct_MoveToLocation_asOffset_200 , logic_uScriptAct_MoveToLocation_totalTime_200 ) ;
    }
    
@@ -338,13 +338,13 @@ public partial class HealthEndurance : uScriptLogic
    /// </summary>
    private void Relay_Cancel_200()
    {
-      System . Collections . Generic . List < GameObject > local_219_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
-      local_219_UnityEngine_GameObject_previous_temp . Add ( local_198_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_200 = local_219_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_198_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_200 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_200 . Cancel ( logic_uScriptAct_MoveToLocation_targetArray_200 , logic_uScriptAct_MoveToLocation_location_200 , logic_uScriptAct_MoveToLocation_asOffset_200 , logic_uScriptAct_MoveToLocation_totalTime_200 ) ;
    }
    
@@ -384,25 +384,25 @@ public partial class HealthEndurance : uScriptLogic
    /// </summary>
    private void Relay_In_203()
    {
-      System . Collections . Generic . List < GameObject > local_220_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
-      local_220_UnityEngine_GameObject_previous_temp . Add ( local_198_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_203 = local_220_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_198_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_203 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_203 . In ( logic_uScriptAct_MoveToLocation_targetArray_203 , logic_uScriptAct_MoveToLocation_location_203 , logic_uScriptAct_MoveToLocation_asOffset_203 , logic_uScriptAct_MoveToLocation_totalTime_203 ) ;
    }
    
    private void Relay_Cancel_203()
    {
-      System . Collections . Generic . List < GameObject > local_221_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_198_UnityEngine_GameObject_previous != local_198_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_198_UnityEngine_GameObject_previous = local_198_UnityEngine_GameObject ;
       }
-      local_221_UnityEngine_GameObject_previous_temp . Add ( local_198_UnityEngine_GameObject ) ;
-      logic_uScriptAct_MoveToLocation_targetArray_203 = local_221_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_198_UnityEngine_GameObject ) ;
+      logic_uScriptAct_MoveToLocation_targetArray_203 = list . ToArray ( ) ;
       logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_203 . Cancel ( logic_uScriptAct_MoveToLocation_targetArray_203 , logic_uScriptAct_MoveToLocation_location_203 , logic_uScriptAct_MoveToLocation_asOffset_203 , logic_uScriptAct_MoveToLocation_totalTime_203 ) ;
    }
    
@@ -424,37 +424,37 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOn_204()
    {
-      System . Collections . Generic . List < GameObject > local_222_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_196_UnityEngine_GameObject_previous != local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject ;
       }
-      local_222_UnityEngine_GameObject_previous_temp . Add ( local_196_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_204 = local_222_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_196_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_204 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_204 . TurnOn ( logic_uScriptAct_Toggle_Target_204 , logic_uScriptAct_Toggle_IgnoreChildren_204 ) ;
    }
    
    private void Relay_TurnOff_204()
    {
-      System . Collections . Generic . List < GameObject > local_223_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_196_UnityEngine_GameObject_previous != local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject ;
       }
-      local_223_UnityEngine_GameObject_previous_temp . Add ( local_196_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_204 = local_223_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_196_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_204 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_204 . TurnOff ( logic_uScriptAct_Toggle_Target_204 , logic_uScriptAct_Toggle_IgnoreChildren_204 ) ;
    }
    
    private void Relay_Toggle_204()
    {
-      System . Collections . Generic . List < GameObject > local_224_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_196_UnityEngine_GameObject_previous != local_196_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_196_UnityEngine_GameObject_previous = local_196_UnityEngine_GameObject ;
       }
-      local_224_UnityEngine_GameObject_previous_temp . Add ( local_196_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_204 = local_224_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_196_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_204 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_204 . Toggle ( logic_uScriptAct_Toggle_Target_204 , logic_uScriptAct_Toggle_IgnoreChildren_204 ) ;
    }
    
@@ -475,37 +475,37 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOn_206()
    {
-      System . Collections . Generic . List < GameObject > local_225_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_205_UnityEngine_GameObject_previous != local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject ;
       }
-      local_225_UnityEngine_GameObject_previous_temp . Add ( local_205_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_206 = local_225_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_205_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_206 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_206 . TurnOn ( logic_uScriptAct_Toggle_Target_206 , logic_uScriptAct_Toggle_IgnoreChildren_206 ) ;
    }
    
    private void Relay_TurnOff_206()
    {
-      System . Collections . Generic . List < GameObject > local_226_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_205_UnityEngine_GameObject_previous != local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject ;
       }
-      local_226_UnityEngine_GameObject_previous_temp . Add ( local_205_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_206 = local_226_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_205_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_206 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_206 . TurnOff ( logic_uScriptAct_Toggle_Target_206 , logic_uScriptAct_Toggle_IgnoreChildren_206 ) ;
    }
    
    private void Relay_Toggle_206()
    {
-      System . Collections . Generic . List < GameObject > local_227_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_205_UnityEngine_GameObject_previous != local_205_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_205_UnityEngine_GameObject_previous = local_205_UnityEngine_GameObject ;
       }
-      local_227_UnityEngine_GameObject_previous_temp . Add ( local_205_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_206 = local_227_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_205_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_206 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_206 . Toggle ( logic_uScriptAct_Toggle_Target_206 , logic_uScriptAct_Toggle_IgnoreChildren_206 ) ;
    }
    
@@ -527,37 +527,37 @@ public partial class HealthEndurance : uScriptLogic
    
    private void Relay_TurnOn_207()
    {
-      System . Collections . Generic . List < GameObject > local_228_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_191_UnityEngine_GameObject_previous != local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject ;
       }
-      local_228_UnityEngine_GameObject_previous_temp . Add ( local_191_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_207 = local_228_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_191_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_207 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_207 . TurnOn ( logic_uScriptAct_Toggle_Target_207 , logic_uScriptAct_Toggle_IgnoreChildren_207 ) ;
    }
    
    private void Relay_TurnOff_207()
    {
-      System . Collections . Generic . List < GameObject > local_229_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_191_UnityEngine_GameObject_previous != local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject ;
       }
-      local_229_UnityEngine_GameObject_previous_temp . Add ( local_191_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_207 = local_229_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_191_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_207 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_207 . TurnOff ( logic_uScriptAct_Toggle_Target_207 , logic_uScriptAct_Toggle_IgnoreChildren_207 ) ;
    }
    
    private void Relay_Toggle_207()
    {
-      System . Collections . Generic . List < GameObject > local_230_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_191_UnityEngine_GameObject_previous != local_191_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_191_UnityEngine_GameObject_previous = local_191_UnityEngine_GameObject ;
       }
-      local_230_UnityEngine_GameObject_previous_temp . Add ( local_191_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_207 = local_230_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_191_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_207 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_207 . Toggle ( logic_uScriptAct_Toggle_Target_207 , logic_uScriptAct_Toggle_IgnoreChildren_207 ) ;
    }
    
@@ -754,13 +754,13 @@ public partial class HealthEndurance : uScriptLogic
    /// </summary>
    private void Relay_TurnOn_225()
    {
-      System . Collections . Generic . List < GameObject > local_231_UnityEngine_GameObject_previous_temp = new System . Collections . Generic . List < GameObject > ( ) ;
+      System . Collections . Generic . List < GameObject > list = new System . Collections . Generic . List < GameObject > ( ) ;
       if (local_242_UnityEngine_GameObject_previous != local_242_UnityEngine_GameObject || ! m_RegisteredForEvents )
       {
          local_242_UnityEngine_GameObject_previous = local_242_UnityEngine_GameObject ;
       }
-      local_231_UnityEngine_GameObject_previous_temp . Add ( local_242_UnityEngine_GameObject ) ;
-      logic_uScriptAct_Toggle_Target_225 = local_231_UnityEngine_GameObject_previous_temp . ToArray ( ) ;
+      list . Add ( local_242_UnityEngine_GameObject ) ;
+      logic_uScriptAct_Toggle_Target_225 = list . ToArray ( ) ;
       logic_uScriptAct_Toggle_uScriptAct_Toggle_225 . TurnOn ( logic_uScriptAct_Toggle_Target_225 , logic_uScriptAct_Toggle_IgnoreChildren_225 ) ;
    }
 }

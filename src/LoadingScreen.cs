@@ -1549,7 +1549,7 @@ public class LoadingScreen : uScriptLogic
         {
             // A fresh one-element list is built on each call, so the target array always reflects
             // the field's current value, even a null one.
-            List<UnityEngine.GameObject> ListTemp = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> list = new List<UnityEngine.GameObject>();
 
             // This only keeps the paired previous field in step. No handler is attached to
             // "Loading", so nothing is detached or re-attached here.
@@ -1557,10 +1557,10 @@ public class LoadingScreen : uScriptLogic
             {
                 local_2_UnityEngine_GameObject_previous = local_2_UnityEngine_GameObject;
             }
-            ListTemp.Add(local_2_UnityEngine_GameObject);
+            list.Add(local_2_UnityEngine_GameObject);
             // The shared target field is overwritten on every call, so it only ever holds the
             // target of the most recent action.
-            logic_uScriptAct_Toggle_Target_1 = ListTemp.ToArray();
+            logic_uScriptAct_Toggle_Target_1 = list.ToArray();
             logic_uScriptAct_Toggle_uScriptAct_Toggle_1.TurnOn( logic_uScriptAct_Toggle_Target_1, logic_uScriptAct_Toggle_IgnoreChildren_1 );
         }
     }
@@ -1573,14 +1573,14 @@ public class LoadingScreen : uScriptLogic
         {
             // Built the same way as the turn-on target, a single entry for "Loading" taken from
             // the field as it is now.
-            List<UnityEngine.GameObject> ListTemp = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> list = new List<UnityEngine.GameObject>();
 
             if (local_2_UnityEngine_GameObject_previous != local_2_UnityEngine_GameObject || m_RegisteredForEvents == false )
             {
                 local_2_UnityEngine_GameObject_previous = local_2_UnityEngine_GameObject;
             }
-            ListTemp.Add(local_2_UnityEngine_GameObject);
-            logic_uScriptAct_Toggle_Target_1 = ListTemp.ToArray();
+            list.Add(local_2_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_Target_1 = list.ToArray();
             logic_uScriptAct_Toggle_uScriptAct_Toggle_1.TurnOff( logic_uScriptAct_Toggle_Target_1, logic_uScriptAct_Toggle_IgnoreChildren_1 );
         }
     }
@@ -1592,14 +1592,14 @@ public class LoadingScreen : uScriptLogic
     {
         {
             // Same single-entry target; the late-start toggle acts on nothing but "Loading".
-            List<UnityEngine.GameObject> ListTemp = new List<UnityEngine.GameObject>();
+            List<UnityEngine.GameObject> list = new List<UnityEngine.GameObject>();
 
             if (local_2_UnityEngine_GameObject_previous != local_2_UnityEngine_GameObject || m_RegisteredForEvents == false )
             {
                 local_2_UnityEngine_GameObject_previous = local_2_UnityEngine_GameObject;
             }
-            ListTemp.Add(local_2_UnityEngine_GameObject);
-            logic_uScriptAct_Toggle_Target_1 = ListTemp.ToArray();
+            list.Add(local_2_UnityEngine_GameObject);
+            logic_uScriptAct_Toggle_Target_1 = list.ToArray();
             logic_uScriptAct_Toggle_uScriptAct_Toggle_1.Toggle( logic_uScriptAct_Toggle_Target_1, logic_uScriptAct_Toggle_IgnoreChildren_1 );
         }
     }

@@ -1223,7 +1223,7 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_4()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             // Bringing _previous up to date here keeps the next hook pass from treating this
             // object as changed. The "Planeer" fields carry no handlers, so only bookkeeping
             // moves.
@@ -1231,10 +1231,10 @@ public class Musicplayer : uScriptLogic
             {
                 local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
             }
-            l.Add(local_5_UnityEngine_GameObject);
+            list.Add(local_5_UnityEngine_GameObject);
             // The target and clip fields keep the last arguments passed to Play until the next
             // click on this button overwrites them.
-            logic_uScriptAct_PlayAudioSource_target_4 = l.ToArray();
+            logic_uScriptAct_PlayAudioSource_target_4 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_4 = local_3_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.Play(logic_uScriptAct_PlayAudioSource_target_4, logic_uScriptAct_PlayAudioSource_audioClip_4);
         }
@@ -1243,13 +1243,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_4()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_5_UnityEngine_GameObject_previous != local_5_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_5_UnityEngine_GameObject_previous = local_5_UnityEngine_GameObject;
             }
-            l.Add(local_5_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_4 = l.ToArray();
+            list.Add(local_5_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_4 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_4 = local_3_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_4.Stop(logic_uScriptAct_PlayAudioSource_target_4, logic_uScriptAct_PlayAudioSource_audioClip_4);
         }
@@ -1290,13 +1290,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_11()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
             }
-            l.Add(local_6_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_11 = l.ToArray();
+            list.Add(local_6_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_11 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_11 = local_9_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Play(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
         }
@@ -1305,13 +1305,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_11()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_6_UnityEngine_GameObject_previous = local_6_UnityEngine_GameObject;
             }
-            l.Add(local_6_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_11 = l.ToArray();
+            list.Add(local_6_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_11 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_11 = local_9_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_11.Stop(logic_uScriptAct_PlayAudioSource_target_11, logic_uScriptAct_PlayAudioSource_audioClip_11);
         }
@@ -1336,13 +1336,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_15()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
             }
-            l.Add(local_17_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_15 = l.ToArray();
+            list.Add(local_17_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_15 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_15 = local_14_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Play(logic_uScriptAct_PlayAudioSource_target_15, logic_uScriptAct_PlayAudioSource_audioClip_15);
         }
@@ -1351,13 +1351,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_15()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_17_UnityEngine_GameObject_previous != local_17_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_17_UnityEngine_GameObject_previous = local_17_UnityEngine_GameObject;
             }
-            l.Add(local_17_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_15 = l.ToArray();
+            list.Add(local_17_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_15 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_15 = local_14_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_15.Stop(logic_uScriptAct_PlayAudioSource_target_15, logic_uScriptAct_PlayAudioSource_audioClip_15);
         }
@@ -1419,13 +1419,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_21()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_23_UnityEngine_GameObject_previous != local_23_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_23_UnityEngine_GameObject_previous = local_23_UnityEngine_GameObject;
             }
-            l.Add(local_23_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_21 = l.ToArray();
+            list.Add(local_23_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_21 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_21 = local_22_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Play(logic_uScriptAct_PlayAudioSource_target_21, logic_uScriptAct_PlayAudioSource_audioClip_21);
         }
@@ -1434,13 +1434,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_21()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_23_UnityEngine_GameObject_previous != local_23_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_23_UnityEngine_GameObject_previous = local_23_UnityEngine_GameObject;
             }
-            l.Add(local_23_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_21 = l.ToArray();
+            list.Add(local_23_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_21 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_21 = local_22_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_21.Stop(logic_uScriptAct_PlayAudioSource_target_21, logic_uScriptAct_PlayAudioSource_audioClip_21);
         }
@@ -1483,13 +1483,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_29()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
             }
-            l.Add(local_25_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_29 = l.ToArray();
+            list.Add(local_25_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_29 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_29 = local_28_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.Play(logic_uScriptAct_PlayAudioSource_target_29, logic_uScriptAct_PlayAudioSource_audioClip_29);
         }
@@ -1498,13 +1498,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_29()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_25_UnityEngine_GameObject_previous != local_25_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_25_UnityEngine_GameObject_previous = local_25_UnityEngine_GameObject;
             }
-            l.Add(local_25_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_29 = l.ToArray();
+            list.Add(local_25_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_29 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_29 = local_28_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_29.Stop(logic_uScriptAct_PlayAudioSource_target_29, logic_uScriptAct_PlayAudioSource_audioClip_29);
         }
@@ -1544,13 +1544,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_35()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_32_UnityEngine_GameObject_previous != local_32_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_32_UnityEngine_GameObject_previous = local_32_UnityEngine_GameObject;
             }
-            l.Add(local_32_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_35 = l.ToArray();
+            list.Add(local_32_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_35 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_35 = local_31_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.Play(logic_uScriptAct_PlayAudioSource_target_35, logic_uScriptAct_PlayAudioSource_audioClip_35);
         }
@@ -1559,13 +1559,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_35()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_32_UnityEngine_GameObject_previous != local_32_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_32_UnityEngine_GameObject_previous = local_32_UnityEngine_GameObject;
             }
-            l.Add(local_32_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_35 = l.ToArray();
+            list.Add(local_32_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_35 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_35 = local_31_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_35.Stop(logic_uScriptAct_PlayAudioSource_target_35, logic_uScriptAct_PlayAudioSource_audioClip_35);
         }
@@ -1582,13 +1582,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_36()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_39_UnityEngine_GameObject_previous != local_39_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_39_UnityEngine_GameObject_previous = local_39_UnityEngine_GameObject;
             }
-            l.Add(local_39_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_36 = l.ToArray();
+            list.Add(local_39_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_36 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_36 = local_37_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.Play(logic_uScriptAct_PlayAudioSource_target_36, logic_uScriptAct_PlayAudioSource_audioClip_36);
         }
@@ -1597,13 +1597,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_36()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_39_UnityEngine_GameObject_previous != local_39_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_39_UnityEngine_GameObject_previous = local_39_UnityEngine_GameObject;
             }
-            l.Add(local_39_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_36 = l.ToArray();
+            list.Add(local_39_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_36 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_36 = local_37_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_36.Stop(logic_uScriptAct_PlayAudioSource_target_36, logic_uScriptAct_PlayAudioSource_audioClip_36);
         }
@@ -1648,13 +1648,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_42()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_45_UnityEngine_GameObject_previous != local_45_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_45_UnityEngine_GameObject_previous = local_45_UnityEngine_GameObject;
             }
-            l.Add(local_45_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_42 = l.ToArray();
+            list.Add(local_45_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_42 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_42 = local_43_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.Play(logic_uScriptAct_PlayAudioSource_target_42, logic_uScriptAct_PlayAudioSource_audioClip_42);
         }
@@ -1663,13 +1663,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_42()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_45_UnityEngine_GameObject_previous != local_45_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_45_UnityEngine_GameObject_previous = local_45_UnityEngine_GameObject;
             }
-            l.Add(local_45_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_42 = l.ToArray();
+            list.Add(local_45_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_42 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_42 = local_43_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_42.Stop(logic_uScriptAct_PlayAudioSource_target_42, logic_uScriptAct_PlayAudioSource_audioClip_42);
         }
@@ -1714,13 +1714,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_48()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_51_UnityEngine_GameObject_previous != local_51_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_51_UnityEngine_GameObject_previous = local_51_UnityEngine_GameObject;
             }
-            l.Add(local_51_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_48 = l.ToArray();
+            list.Add(local_51_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_48 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_48 = local_49_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.Play(logic_uScriptAct_PlayAudioSource_target_48, logic_uScriptAct_PlayAudioSource_audioClip_48);
         }
@@ -1729,13 +1729,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_48()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_51_UnityEngine_GameObject_previous != local_51_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_51_UnityEngine_GameObject_previous = local_51_UnityEngine_GameObject;
             }
-            l.Add(local_51_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_48 = l.ToArray();
+            list.Add(local_51_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_48 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_48 = local_49_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_48.Stop(logic_uScriptAct_PlayAudioSource_target_48, logic_uScriptAct_PlayAudioSource_audioClip_48);
         }
@@ -1781,13 +1781,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Play_54()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_57_UnityEngine_GameObject_previous != local_57_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_57_UnityEngine_GameObject_previous = local_57_UnityEngine_GameObject;
             }
-            l.Add(local_57_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_54 = l.ToArray();
+            list.Add(local_57_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_54 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_54 = local_55_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.Play(logic_uScriptAct_PlayAudioSource_target_54, logic_uScriptAct_PlayAudioSource_audioClip_54);
         }
@@ -1796,13 +1796,13 @@ public class Musicplayer : uScriptLogic
     void Relay_Stop_54()
     {
         {
-            List<GameObject> l = new List<GameObject>();
+            List<GameObject> list = new List<GameObject>();
             if (local_57_UnityEngine_GameObject_previous != local_57_UnityEngine_GameObject || false == m_RegisteredForEvents)
             {
                 local_57_UnityEngine_GameObject_previous = local_57_UnityEngine_GameObject;
             }
-            l.Add(local_57_UnityEngine_GameObject);
-            logic_uScriptAct_PlayAudioSource_target_54 = l.ToArray();
+            list.Add(local_57_UnityEngine_GameObject);
+            logic_uScriptAct_PlayAudioSource_target_54 = list.ToArray();
             logic_uScriptAct_PlayAudioSource_audioClip_54 = local_55_UnityEngine_AudioClip;
             logic_uScriptAct_PlayAudioSource_uScriptAct_PlayAudioSource_54.Stop(logic_uScriptAct_PlayAudioSource_target_54, logic_uScriptAct_PlayAudioSource_audioClip_54);
         }
