@@ -174,9 +174,9 @@ public partial class Health : uScriptLogic
 		}
 		list.Add(local_19_UnityEngine_GameObject);
 		logic_uScriptAct_DestroyComponent_Target_20 = list.ToArray();
-		List<System.String> names = new List<System.String>();
-		names.Add(local_LaserBeam_System_String);
-		logic_uScriptAct_DestroyComponent_ComponentName_20 = names.ToArray();
+		List<System.String> logic_uScriptAct_DestroyComponent_ComponentName_20_lst = new List<System.String>();
+		logic_uScriptAct_DestroyComponent_ComponentName_20_lst.Add(local_LaserBeam_System_String);
+		logic_uScriptAct_DestroyComponent_ComponentName_20 = logic_uScriptAct_DestroyComponent_ComponentName_20_lst.ToArray();
 		logic_uScriptAct_DestroyComponent_uScriptAct_DestroyComponent_20.In(logic_uScriptAct_DestroyComponent_Target_20, logic_uScriptAct_DestroyComponent_ComponentName_20, logic_uScriptAct_DestroyComponent_DelayTime_20);
 		bool test = logic_uScriptAct_DestroyComponent_uScriptAct_DestroyComponent_20.Out;
 		if ( test )
@@ -196,12 +196,12 @@ public partial class Health : uScriptLogic
 	}
 	
 	void Relay_In_25() {
-		List<System.Int32> a = new List<System.Int32>();
-		a.Add(Score);
-		logic_uScriptAct_AddInt_A_25 = a.ToArray();
-		List<System.Int32> b = new List<System.Int32>();
-		b.Add(local_Multiplier_System_Int32);
-		logic_uScriptAct_AddInt_B_25 = b.ToArray();
+		List<System.Int32> logic_uScriptAct_AddInt_A_25_lst = new List<System.Int32>();
+		logic_uScriptAct_AddInt_A_25_lst.Add(Score);
+		logic_uScriptAct_AddInt_A_25 = logic_uScriptAct_AddInt_A_25_lst.ToArray();
+		List<System.Int32> logic_uScriptAct_AddInt_B_25_lst = new List<System.Int32>();
+		logic_uScriptAct_AddInt_B_25_lst.Add(local_Multiplier_System_Int32);
+		logic_uScriptAct_AddInt_B_25 = logic_uScriptAct_AddInt_B_25_lst.ToArray();
 		logic_uScriptAct_AddInt_uScriptAct_AddInt_25.In(logic_uScriptAct_AddInt_A_25, logic_uScriptAct_AddInt_B_25, out logic_uScriptAct_AddInt_IntResult_25, out logic_uScriptAct_AddInt_FloatResult_25);
 		Score = logic_uScriptAct_AddInt_IntResult_25;
 		bool test = logic_uScriptAct_AddInt_uScriptAct_AddInt_25.Out;
@@ -220,12 +220,12 @@ public partial class Health : uScriptLogic
 	
 	// Every change of the score passes here: the text, then the word and victory checks.
 	void Relay_In_32() {
-		List<System.Object> a = new List<System.Object>();
-		a.Add(local_47_System_Object);
-		logic_uScriptAct_Concatenate_A_32 = a.ToArray();
-		List<System.Object> b = new List<System.Object>();
-		b.Add(Score);
-		logic_uScriptAct_Concatenate_B_32 = b.ToArray();
+		List<System.Object> logic_uScriptAct_Concatenate_A_32_lst = new List<System.Object>();
+		logic_uScriptAct_Concatenate_A_32_lst.Add(local_47_System_Object);
+		logic_uScriptAct_Concatenate_A_32 = logic_uScriptAct_Concatenate_A_32_lst.ToArray();
+		List<System.Object> logic_uScriptAct_Concatenate_B_32_lst = new List<System.Object>();
+		logic_uScriptAct_Concatenate_B_32_lst.Add(Score);
+		logic_uScriptAct_Concatenate_B_32 = logic_uScriptAct_Concatenate_B_32_lst.ToArray();
 		logic_uScriptAct_Concatenate_uScriptAct_Concatenate_32.In(logic_uScriptAct_Concatenate_A_32, logic_uScriptAct_Concatenate_B_32, logic_uScriptAct_Concatenate_Separator_32, out logic_uScriptAct_Concatenate_Result_32);
 		local_ScoreToDisplay_System_String = logic_uScriptAct_Concatenate_Result_32;
 		bool test = logic_uScriptAct_Concatenate_uScriptAct_Concatenate_32.Out;
@@ -320,9 +320,9 @@ public partial class Health : uScriptLogic
 	}
 	
 	void Relay_In_62() {
-		List<System.Int32> b = new List<System.Int32>();
-		b.Add(Score);
-		logic_uScriptAct_AddInt_B_62 = b.ToArray();
+		List<System.Int32> logic_uScriptAct_AddInt_B_62_lst = new List<System.Int32>();
+		logic_uScriptAct_AddInt_B_62_lst.Add(Score);
+		logic_uScriptAct_AddInt_B_62 = logic_uScriptAct_AddInt_B_62_lst.ToArray();
 		logic_uScriptAct_AddInt_uScriptAct_AddInt_62.In(logic_uScriptAct_AddInt_A_62, logic_uScriptAct_AddInt_B_62, out logic_uScriptAct_AddInt_IntResult_62, out logic_uScriptAct_AddInt_FloatResult_62);
 		Score = logic_uScriptAct_AddInt_IntResult_62;
 		bool test = logic_uScriptAct_AddInt_uScriptAct_AddInt_62.Out;
@@ -333,9 +333,9 @@ public partial class Health : uScriptLogic
 	}
 	
 	void Relay_In_66() {
-		List<System.Int32> b = new List<System.Int32>();
-		b.Add(Score);
-		logic_uScriptAct_AddInt_B_66 = b.ToArray();
+		List<System.Int32> logic_uScriptAct_AddInt_B_66_lst = new List<System.Int32>();
+		logic_uScriptAct_AddInt_B_66_lst.Add(Score);
+		logic_uScriptAct_AddInt_B_66 = logic_uScriptAct_AddInt_B_66_lst.ToArray();
 		logic_uScriptAct_AddInt_uScriptAct_AddInt_66.In(logic_uScriptAct_AddInt_A_66, logic_uScriptAct_AddInt_B_66, out logic_uScriptAct_AddInt_IntResult_66, out logic_uScriptAct_AddInt_FloatResult_66);
 		Score = logic_uScriptAct_AddInt_IntResult_66;
 		bool test = logic_uScriptAct_AddInt_uScriptAct_AddInt_66.Out;
@@ -367,9 +367,9 @@ public partial class Health : uScriptLogic
 	}
 	
 	void Relay_In_74() {
-		List<System.Int32> b = new List<System.Int32>();
-		b.Add(local_Multiplier_System_Int32);
-		logic_uScriptAct_AddInt_B_74 = b.ToArray();
+		List<System.Int32> logic_uScriptAct_AddInt_B_74_lst = new List<System.Int32>();
+		logic_uScriptAct_AddInt_B_74_lst.Add(local_Multiplier_System_Int32);
+		logic_uScriptAct_AddInt_B_74 = logic_uScriptAct_AddInt_B_74_lst.ToArray();
 		logic_uScriptAct_AddInt_uScriptAct_AddInt_74.In(logic_uScriptAct_AddInt_A_74, logic_uScriptAct_AddInt_B_74, out logic_uScriptAct_AddInt_IntResult_74, out logic_uScriptAct_AddInt_FloatResult_74);
 		local_Multiplier_System_Int32 = logic_uScriptAct_AddInt_IntResult_74;
 	}
@@ -1420,9 +1420,9 @@ public partial class Health : uScriptLogic
 	}
 	
 	void Relay_In_234() {
-		List<System.Int32> b = new List<System.Int32>();
-		b.Add(local_Multiplier_System_Int32);
-		logic_uScriptAct_AddInt_B_234 = b.ToArray();
+		List<System.Int32> logic_uScriptAct_AddInt_B_234_lst = new List<System.Int32>();
+		logic_uScriptAct_AddInt_B_234_lst.Add(local_Multiplier_System_Int32);
+		logic_uScriptAct_AddInt_B_234 = logic_uScriptAct_AddInt_B_234_lst.ToArray();
 		logic_uScriptAct_AddInt_uScriptAct_AddInt_234.In(logic_uScriptAct_AddInt_A_234, logic_uScriptAct_AddInt_B_234, out logic_uScriptAct_AddInt_IntResult_234, out logic_uScriptAct_AddInt_FloatResult_234);
 		local_Multiplier_System_Int32 = logic_uScriptAct_AddInt_IntResult_234;
 	}
