@@ -15,8 +15,7 @@ public partial class Health : uScriptLogic {
     private Vector3 local_126_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
     private Vector3 local_141_UnityEngine_Vector3 = new Vector3(0f, 0f, 0f);
     /// <summary>
-    /// Integer value given only a number in its name. It is left as it stands because its role is
-    /// not visible in these fields.
+    /// The score that node 226 compares against.
     /// </summary>
     private int local_241_System_Int32 = 20;
     private int local_289_System_Int32 = 1;

@@ -36,8 +36,8 @@ public partial class Health : uScriptLogic
 	void Relay_In_4() {
 		logic_uScriptCon_CompareBool_Bool_4 = local_Health_3gone_System_Boolean;
 		logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.In(logic_uScriptCon_CompareBool_Bool_4);
-		bool test_1 = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.False;
-		if ( test_1 )
+		bool test = logic_uScriptCon_CompareBool_uScriptCon_CompareBool_4.False;
+		if ( test )
 		{
 			Relay_True_12();
 		}

@@ -1,5 +1,4 @@
 using UnityEngine;
-#pragma warning disable 0219
 
 [FriendlyName("Untitled", "")]
 [NodePath("Graphs")]
@@ -185,7 +184,7 @@ public partial class Health : uScriptLogic
     UnityEngine.GUISkin local_MyGUISkin_UnityEngine_GUISkin = null;
     UnityEngine.AudioClip local_Victory_UnityEngine_AudioClip = default(UnityEngine.AudioClip);
     /// <summary>
-    /// An integer local that starts at 0. Use the name exactly as written.
+    /// An integer local that starts at 0.
     /// </summary>
     System.Int32 local_Whattogetyoumadman_System_Int32 = 0;
     UnityEngine.GameObject owner_Connection_17 = null;

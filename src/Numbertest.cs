@@ -201,7 +201,7 @@ public class Numbertest : uScriptLogic
         // Instance_7 must already refer to a GameObject. Only a missing UILabel on it is
         // tolerated, and in that case an empty string is returned.
         UILabel component = property_text_Detox_ScriptEditor_Parameter_Instance_7.GetComponent<UILabel>();
-        // The cast to UnityEngine.Object uses Unity's equality, so a destroyed component also
+        // UnityEngine.Object's own equality applies, so a destroyed component also
         // counts as null here.
         if (null != component)
         {
