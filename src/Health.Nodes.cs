@@ -384,8 +384,7 @@ public partial class Health : uScriptLogic {
     bool logic_uScriptAct_MoveToLocation_asOffset_165 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_165 = (float)1.26;
     /// <summary>
-    /// No totalTime is set for this descent, so it uses the node's own default duration rather than
-    /// mirroring the 1.26-second rise.
+    /// The descent at 167 takes 2 seconds rather than mirroring the 1.26-second rise.
     /// </summary>
     bool logic_uScriptAct_MoveToLocation_Out_165 = true;
     bool logic_uScriptAct_MoveToLocation_Cancelled_165 = true;

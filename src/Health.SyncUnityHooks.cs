@@ -24,8 +24,8 @@ private void SyncUnityHooks() {
       if (null == local_6_UnityEngine_GameObject || false == m_RegisteredForEvents) {
             local_6_UnityEngine_GameObject = UnityEngine.GameObject.Find("Health1");
       }
-      // The previous value records what was wired last time. Only the Killwall, Killwall1 and
-      // Ninja blocks below wire events, so for this object keeping the two in step is all that
+      // The previous value records what was wired last time. Only the Killwall, Killwall1, Ninja and
+      // owner blocks below wire events, so for this object keeping the two in step is all that
       // happens.
       if (local_6_UnityEngine_GameObject_previous != local_6_UnityEngine_GameObject || false == m_RegisteredForEvents) {
             // If previously registered, unregister all events and remove any external properties

@@ -192,7 +192,7 @@ public partial class Health : uScriptLogic
     System.Boolean logic_uScriptCon_CompareBool_Bool_2 = false;
     System.Boolean logic_uScriptCon_CompareBool_Bool_4 = false;
     /// <summary>
-    /// Destroy delays here and at 175, 263, 283 and 291 are all 0. With a zero delay, removal
+    /// Destroy delays here and at 13, 263, 283 and 291 are all 0. With a zero delay, removal
     /// happens with no added wait.
     /// </summary>
     System.Single logic_uScriptAct_Destroy_DelayTime_8 = 0.0f;
@@ -271,7 +271,7 @@ public partial class Health : uScriptLogic
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_117 = true;
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_118 = false;
     /// <summary>
-    /// Every MoveToLocation node (119, 167, 186, 203, 249, 260) uses a totalTime of 2. Changing one
+    /// The MoveToLocation nodes here (119, 167, 186, 203, 249, 260) use a totalTime of 2. Changing one
     /// of them leaves the others at 2, so moves meant to finish together would no longer match.
     /// </summary>
     System.Single logic_uScriptAct_MoveToLocation_totalTime_119 = 2f;
@@ -283,7 +283,7 @@ public partial class Health : uScriptLogic
     UnityEngine.GameObject logic_uScriptAct_GetPositionAndRotation_Target_124 = null;
     /// <summary>
     /// GetLocal false reads world-space values, which matches the absolute moves above. The same
-    /// holds at 294.
+    /// holds at 258.
     /// </summary>
     System.Boolean logic_uScriptAct_GetPositionAndRotation_GetLocal_124 = false;
     /// <summary>
@@ -359,7 +359,7 @@ public partial class Health : uScriptLogic
     System.Boolean logic_uScriptAct_Delay_DrivenDelay_240 = false;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_249 = 2f;
     /// <summary>
-    /// Unlike other Toggle nodes, StopOtherAnimations is false here. The animation at 250 plays
+    /// Unlike PlayAnimation nodes 107 and 275, StopOtherAnimations is false here. The animation at 250 plays
     /// alongside any clip already running instead of cutting it off.
     /// </summary>
     System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_250 = false;
@@ -413,7 +413,7 @@ public partial class Health : uScriptLogic
     /// </summary>
     System.Boolean logic_uScriptAct_Toggle_IgnoreChildren_297 = false;
     /// <summary>
-    /// TimesToTrigger is 1 here and at 343, 345 and 347. Each of these events fires one time, and
+    /// TimesToTrigger is 1 here and at 59, 60 and 76. Each of these events fires one time, and
     /// later contacts are not acted on.
     /// </summary>
     System.Int32 event_UnityEngine_GameObject_TimesToTrigger_14 = 1;
@@ -429,7 +429,7 @@ public partial class Health : uScriptLogic
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_26 = null;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_33 = null;
     /// <summary>
-    /// The GUIChanged flags at 338 and 340 start false. They are set by their own GUI events.
+    /// The GUIChanged flags at 40 and 51 start false. They are set by their own GUI events.
     /// </summary>
     System.Boolean event_UnityEngine_GameObject_GUIChanged_40 = false;
     UnityEngine.GameObject event_UnityEngine_GameObject_Instance_40 = null;

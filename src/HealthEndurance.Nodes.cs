@@ -168,19 +168,11 @@ public partial class HealthEndurance : uScriptLogic
     /// </summary>
     System.Int32[] logic_uScriptAct_AddInt_A_62 = new System.Int32[]{1};
     System.Int32[] logic_uScriptAct_AddInt_B_62 = new System.Int32[]{};
-    /// <summary>
-    /// Absolute 2 s move to the origin value shown; the same setup appears at node 259.
-    /// </summary>
     System.Boolean logic_uScriptAct_AddInt_Out_62 = true;
     //pointer to script instanced logic node
     private uScriptAct_AddInt logic_uScriptAct_AddInt_uScriptAct_AddInt_66 = new uScriptAct_AddInt( );
     System.Int32[] logic_uScriptAct_AddInt_A_66 = new System.Int32[]{1};
     System.Int32[] logic_uScriptAct_AddInt_B_66 = new System.Int32[]{};
-    /// <summary>
-    /// Offset move: up 0.2 over 0.3 s. Node 128 moves down 0.2 over 0.5 s, so together they net
-    /// zero and take 0.8 s. Change both offsets together, or the object drifts a little on each
-    /// run.
-    /// </summary>
     System.Boolean logic_uScriptAct_AddInt_Out_66 = true;
     //pointer to script instanced logic node
     private uScriptCon_CompareInt logic_uScriptCon_CompareInt_uScriptCon_CompareInt_68 = new uScriptCon_CompareInt( );
@@ -228,20 +220,12 @@ public partial class HealthEndurance : uScriptLogic
     bool logic_uScriptAct_Toggle_Out_83 = true;
     //pointer to script instanced logic node
     private uScriptAct_Delay logic_uScriptAct_Delay_uScriptAct_Delay_85 = new uScriptAct_Delay( );
-    /// <summary>
-    /// Up 0.25 over 1.26 s, paired with the -0.25 at node 167 for a net offset of zero. The same
-    /// pair appears at 185/186 and 248/249, and at 200/203 with 1.3 s.
-    /// </summary>
     System.Single logic_uScriptAct_Delay_Duration_85 = 0.25f; /*time to delay*/
     /// <summary>
     /// Immediate and AfterDelay are separate output flags; each delay node has both, all starting
     /// at true.
     /// </summary>
     System.Boolean logic_uScriptAct_Delay_Immediate_85 = true;
-    /// <summary>
-    /// Sets no totalTime, unlike its upward partner at 165, so the downward leg uses whatever
-    /// duration the node already holds.
-    /// </summary>
     System.Boolean logic_uScriptAct_Delay_AfterDelay_85 = true;
     //pointer to script instanced logic node
     private uScriptAct_Toggle logic_uScriptAct_Toggle_uScriptAct_Toggle_86 = new uScriptAct_Toggle( );
@@ -346,6 +330,9 @@ public partial class HealthEndurance : uScriptLogic
     /// whatever the object's current place.
     /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_122 = new UnityEngine.Vector3( 0f, 0f, 0f ); /*where to go*/
+    /// <summary>
+    /// Absolute 2 s move to the origin value shown; the same setup appears at node 259.
+    /// </summary>
     System.Single logic_uScriptAct_MoveToLocation_totalTime_122 = 2.0f; /*total seconds for move*/
     System.Boolean logic_uScriptAct_MoveToLocation_Out_122 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Cancelled_122 = true;
@@ -355,6 +342,11 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_127 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_127 = new GameObject[] {};
+    /// <summary>
+    /// Offset move: up 0.2 over 0.3 s. Node 128 moves down 0.2 over 0.5 s, so together they net
+    /// zero and take 0.8 s. Change both offsets together, or the object drifts a little on each
+    /// run.
+    /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_127 = new UnityEngine.Vector3( 0f, 0.2f, 0f );
     System.Boolean logic_uScriptAct_MoveToLocation_asOffset_127 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_127 = 0.3f; /*total seconds for move*/
@@ -452,6 +444,10 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_165 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_165 = new GameObject[] {};
+    /// <summary>
+    /// Up 0.25 over 1.26 s, paired with the -0.25 at node 167 for a net offset of zero. The same
+    /// pair appears at 185/186 and 248/249, and at 200/203 with 1.3 s.
+    /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_165 = new UnityEngine.Vector3( 0f, 0.25f, 0f );
     System.Boolean logic_uScriptAct_MoveToLocation_asOffset_165 = true;
     System.Single logic_uScriptAct_MoveToLocation_totalTime_165 = 1.26f; /*total seconds for move*/
@@ -460,6 +456,9 @@ public partial class HealthEndurance : uScriptLogic
     //pointer to script instanced logic node
     private uScriptAct_MoveToLocation logic_uScriptAct_MoveToLocation_uScriptAct_MoveToLocation_167 = new uScriptAct_MoveToLocation( );
     GameObject[] logic_uScriptAct_MoveToLocation_targetArray_167 = new GameObject[] {};
+    /// <summary>
+    /// Takes 0.5 s, unlike its upward partner at 165, which takes 1.26 s.
+    /// </summary>
     UnityEngine.Vector3 logic_uScriptAct_MoveToLocation_location_167 = new UnityEngine.Vector3( 0f, -0.25f, 0f );
     System.Boolean logic_uScriptAct_MoveToLocation_asOffset_167 = true;
     System.Boolean logic_uScriptAct_MoveToLocation_Out_167 = true;
@@ -814,7 +813,7 @@ public partial class HealthEndurance : uScriptLogic
     System.Single logic_uScriptAct_PlayAnimation_SpeedFactor_275 = 0.8f;
     WrapMode logic_uScriptAct_PlayAnimation_AnimWrapMode_275 = UnityEngine.WrapMode.Once;
     /// <summary>
-    /// Stops other animations on the target before "Dead" plays. Node 250 leaves this input unset.
+    /// Stops other animations on the target before "Dead" plays, as node 250 does too.
     /// </summary>
     System.Boolean logic_uScriptAct_PlayAnimation_StopOtherAnimations_275 = true;
     System.Boolean logic_uScriptAct_PlayAnimation_Out_275 = true;

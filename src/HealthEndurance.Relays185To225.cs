@@ -83,7 +83,7 @@ public partial class HealthEndurance : uScriptLogic
    /// Order of follow-ons: delay 202 first, then the move on node 200, then 162. Delay 202 begins
    /// the timed toggle chain 204 → 195 → 192 → 199 → 207 → 208 → 193 → 197 → 206, where each toggle
    /// waits on its own delay. The last toggle therefore comes after the sum of durations 202, 195,
-   /// 199, 208 and 197. With each at 1 second, node 206 toggles 5 seconds after this relay.
+   /// 199, 208 and 197. With each at 0.25 seconds, node 206 toggles 1.25 seconds after this relay.
    /// </summary>
    private void Relay_ToggleOut_190()
    {
