@@ -178,8 +178,6 @@ namespace UnityEngine
         public static void Press(KeyCode key) { queued.Add(key); }
 
         public static bool GetKeyDown(KeyCode key) { return down.Contains(key); }
-        public static bool GetKey(KeyCode key) { return down.Contains(key); }
-        public static bool GetKeyUp(KeyCode key) { return up.Contains(key); }
         public static bool anyKeyEvent { get { return down.Count + up.Count > 0; } }
 
         internal static void NextFrame()

@@ -3,7 +3,6 @@ public class uScriptAct_SetBool : uScriptLogic
 {
     public bool Out { get; private set; }
     public bool SetTrue { get; private set; }
-    public bool SetFalse { get; private set; }
 
     public void True(out bool Target) { Set(true, out Target); }
     public void False(out bool Target) { Set(false, out Target); }
@@ -12,7 +11,6 @@ public class uScriptAct_SetBool : uScriptLogic
     {
         target = value;
         SetTrue = value;
-        SetFalse = !value;
         Out = true;
     }
 }
